@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+
+namespace torrelio
+{
+    /// <summary>
+    /// プログラムの開始
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>
+        /// App.config の login_id をグローバルセッションに入れ、引数の画面（既定 BASV0610）を開きます。
+        /// </summary>
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.Run(start(args));
+        }
+
+        /// <summary>
+        /// 最初の画面を作ります。
+        /// </summary>
+        public static Form start(string[] args)
+        {
+            GlobalInf.session["login_id"] = ConfigUtil.getAppConfig("login_id");
+            return (Form)AssemblyUtil.createInstance(args.Length > 0 ? args[0] : "BASV0610");
+        }
+    }
+}
