@@ -70,6 +70,30 @@ namespace torrelio {
         private BaseLabel baseLabel6;
         private BaseTextBox hin_loc_no;
         private BaseLabel baseLabel7;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn clm_checkbox;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_chg_flg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_cat_nm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_hin_sts_nm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_hin_cd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_hin_nm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_tani;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_iri_su;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_iri_tani;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_tanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_stanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_htanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_loc_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_loc_nm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_hin_loc_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_now_stock;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_now_ztanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_goukei_kingaku;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_jucyu_zan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_hacyu_zan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_yotei_stock;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_chg_stock;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_chg_loc_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_chg_loc_nm;
 
         public BASV0610()
         {
@@ -257,6 +281,31 @@ namespace torrelio {
             this.baseLabel6 = new BaseLabel();
             this.hin_loc_no = new BaseTextBox();
             this.baseLabel7 = new BaseLabel();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleNum = new System.Windows.Forms.DataGridViewCellStyle();
+            this.clm_checkbox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.clm_chg_flg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_cat_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_hin_sts_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_hin_cd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_hin_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_tani = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_iri_su = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_iri_tani = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_tanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_stanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_htanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_loc_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_loc_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_hin_loc_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_now_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_now_ztanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_goukei_kingaku = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_jucyu_zan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_hacyu_zan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_yotei_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_chg_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_chg_loc_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_chg_loc_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlfooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -366,6 +415,214 @@ namespace torrelio {
             this.splitContainer2.Size = new System.Drawing.Size(1185, 536);
             this.splitContainer2.SplitterDistance = 532;
             this.splitContainer2.Tag = "536";
+            // 
+            // grdList
+            // 
+            this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clm_checkbox,
+            this.clm_chg_flg,
+            this.clm_cat_nm,
+            this.clm_hin_sts_nm,
+            this.clm_hin_cd,
+            this.clm_hin_nm,
+            this.clm_tani,
+            this.clm_iri_su,
+            this.clm_iri_tani,
+            this.clm_tanka,
+            this.clm_stanka,
+            this.clm_htanka,
+            this.clm_loc_no,
+            this.clm_loc_nm,
+            this.clm_hin_loc_no,
+            this.clm_now_stock,
+            this.clm_now_ztanka,
+            this.clm_goukei_kingaku,
+            this.clm_jucyu_zan,
+            this.clm_hacyu_zan,
+            this.clm_yotei_stock,
+            this.clm_chg_stock,
+            this.clm_chg_loc_no,
+            this.clm_chg_loc_nm});
+            dataGridViewCellStyleNum.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleNum.Format = "#,##0.##";
+            // 
+            // clm_checkbox
+            // 
+            this.clm_checkbox.HeaderText = "";
+            this.clm_checkbox.Name = "checkbox";
+            this.clm_checkbox.Visible = false;
+            this.clm_checkbox.Width = 30;
+            // 
+            // clm_chg_flg
+            // 
+            this.clm_chg_flg.HeaderText = "";
+            this.clm_chg_flg.Name = "chg_flg";
+            this.clm_chg_flg.ReadOnly = true;
+            this.clm_chg_flg.Visible = false;
+            this.clm_chg_flg.Width = 30;
+            // 
+            // clm_cat_nm
+            // 
+            this.clm_cat_nm.HeaderText = "分類";
+            this.clm_cat_nm.Name = "cat_nm";
+            this.clm_cat_nm.ReadOnly = true;
+            this.clm_cat_nm.Width = 80;
+            // 
+            // clm_hin_sts_nm
+            // 
+            this.clm_hin_sts_nm.HeaderText = "状態";
+            this.clm_hin_sts_nm.Name = "hin_sts_nm";
+            this.clm_hin_sts_nm.ReadOnly = true;
+            this.clm_hin_sts_nm.Width = 60;
+            // 
+            // clm_hin_cd
+            // 
+            this.clm_hin_cd.HeaderText = "品番";
+            this.clm_hin_cd.Name = "hin_cd";
+            this.clm_hin_cd.ReadOnly = true;
+            this.clm_hin_cd.Width = 110;
+            // 
+            // clm_hin_nm
+            // 
+            this.clm_hin_nm.HeaderText = "品名";
+            this.clm_hin_nm.Name = "hin_nm";
+            this.clm_hin_nm.ReadOnly = true;
+            this.clm_hin_nm.Width = 200;
+            // 
+            // clm_tani
+            // 
+            this.clm_tani.HeaderText = "単位";
+            this.clm_tani.Name = "tani";
+            this.clm_tani.ReadOnly = true;
+            this.clm_tani.Width = 50;
+            // 
+            // clm_iri_su
+            // 
+            this.clm_iri_su.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_iri_su.HeaderText = "入数";
+            this.clm_iri_su.Name = "iri_su";
+            this.clm_iri_su.ReadOnly = true;
+            this.clm_iri_su.Width = 60;
+            // 
+            // clm_iri_tani
+            // 
+            this.clm_iri_tani.HeaderText = "入数単位";
+            this.clm_iri_tani.Name = "iri_tani";
+            this.clm_iri_tani.ReadOnly = true;
+            this.clm_iri_tani.Width = 50;
+            // 
+            // clm_tanka
+            // 
+            this.clm_tanka.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_tanka.HeaderText = "販売単価";
+            this.clm_tanka.Name = "tanka";
+            this.clm_tanka.ReadOnly = true;
+            this.clm_tanka.Width = 80;
+            // 
+            // clm_stanka
+            // 
+            this.clm_stanka.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_stanka.HeaderText = "仕入単価";
+            this.clm_stanka.Name = "stanka";
+            this.clm_stanka.ReadOnly = true;
+            this.clm_stanka.Width = 80;
+            // 
+            // clm_htanka
+            // 
+            this.clm_htanka.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_htanka.HeaderText = "出庫料率";
+            this.clm_htanka.Name = "htanka";
+            this.clm_htanka.ReadOnly = true;
+            this.clm_htanka.Width = 80;
+            // 
+            // clm_loc_no
+            // 
+            this.clm_loc_no.HeaderText = "場所CD";
+            this.clm_loc_no.Name = "loc_no";
+            this.clm_loc_no.ReadOnly = true;
+            this.clm_loc_no.Visible = false;
+            this.clm_loc_no.Width = 60;
+            // 
+            // clm_loc_nm
+            // 
+            this.clm_loc_nm.HeaderText = "場所";
+            this.clm_loc_nm.Name = "loc_nm";
+            this.clm_loc_nm.ReadOnly = true;
+            this.clm_loc_nm.Width = 80;
+            // 
+            // clm_hin_loc_no
+            // 
+            this.clm_hin_loc_no.HeaderText = "ロケ";
+            this.clm_hin_loc_no.Name = "hin_loc_no";
+            this.clm_hin_loc_no.ReadOnly = true;
+            this.clm_hin_loc_no.Width = 70;
+            // 
+            // clm_now_stock
+            // 
+            this.clm_now_stock.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_now_stock.HeaderText = "在庫数";
+            this.clm_now_stock.Name = "now_stock";
+            this.clm_now_stock.ReadOnly = true;
+            this.clm_now_stock.Width = 80;
+            // 
+            // clm_now_ztanka
+            // 
+            this.clm_now_ztanka.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_now_ztanka.HeaderText = "在庫単価";
+            this.clm_now_ztanka.Name = "now_ztanka";
+            this.clm_now_ztanka.ReadOnly = true;
+            this.clm_now_ztanka.Width = 80;
+            // 
+            // clm_goukei_kingaku
+            // 
+            this.clm_goukei_kingaku.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_goukei_kingaku.HeaderText = "在庫金額";
+            this.clm_goukei_kingaku.Name = "goukei_kingaku";
+            this.clm_goukei_kingaku.ReadOnly = true;
+            this.clm_goukei_kingaku.Width = 100;
+            // 
+            // clm_jucyu_zan
+            // 
+            this.clm_jucyu_zan.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_jucyu_zan.HeaderText = "受注残";
+            this.clm_jucyu_zan.Name = "jucyu_zan";
+            this.clm_jucyu_zan.ReadOnly = true;
+            this.clm_jucyu_zan.Width = 60;
+            // 
+            // clm_hacyu_zan
+            // 
+            this.clm_hacyu_zan.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_hacyu_zan.HeaderText = "発注残";
+            this.clm_hacyu_zan.Name = "hacyu_zan";
+            this.clm_hacyu_zan.ReadOnly = true;
+            this.clm_hacyu_zan.Width = 60;
+            // 
+            // clm_yotei_stock
+            // 
+            this.clm_yotei_stock.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_yotei_stock.HeaderText = "予定数";
+            this.clm_yotei_stock.Name = "yotei_stock";
+            this.clm_yotei_stock.ReadOnly = true;
+            this.clm_yotei_stock.Width = 60;
+            // 
+            // clm_chg_stock
+            // 
+            this.clm_chg_stock.HeaderText = "変更在庫";
+            this.clm_chg_stock.Name = "chg_stock";
+            this.clm_chg_stock.Width = 80;
+            // 
+            // clm_chg_loc_no
+            // 
+            this.clm_chg_loc_no.HeaderText = "新場所CD";
+            this.clm_chg_loc_no.Name = "chg_loc_no";
+            this.clm_chg_loc_no.Width = 70;
+            // 
+            // clm_chg_loc_nm
+            // 
+            this.clm_chg_loc_nm.HeaderText = "新場所";
+            this.clm_chg_loc_nm.Name = "chg_loc_nm";
+            this.clm_chg_loc_nm.ReadOnly = true;
+            this.clm_chg_loc_nm.Width = 80;
             // 
             // like1
             // 
