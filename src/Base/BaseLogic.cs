@@ -324,7 +324,7 @@ namespace torrelio
                 if (!scriptCache.TryGetValue(formName, out scripts))
                 {
                     scripts = new Hashtable();
-                    string path = Path.Combine(Path.GetDirectoryName(typeof(BaseLogic).Assembly.Location), "Scripts", formName + ".xml");
+                    string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scripts", formName + ".xml");
                     if (File.Exists(path))
                     {
                         XmlDocument doc = new XmlDocument();

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using Npgsql;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace torrelio.Tests
+{
+    /// <summary>
+    /// Each test starts from a fresh database (db/schema.sql), records the messages the screens
+    /// show (answering confirmations with OK unless told otherwise) and closes its forms.
+    /// </summary>
+    public abstract class TestBase : IDisposable
+    {
+        protected readonly List<string> messages = new List<string>();
+        protected DialogResult confirmAnswer = DialogResult.OK;
+
+        protected TestBase()
+        {
+            string schema = File.ReadAllText(findUp(Path.Combine("db", "schema.sql")));
+            execute("drop schema public cascade; create schema public;" + schema);
+            MessageUtil.answer = (id, text) => { messages.Add(id + ":" + text); return confirmAnswer; };
+            ExportUtil.fileName = null;
+            GlobalInf.session["login_id"] = ConfigUtil.getAppConfig("login_id");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in new List<Form>(openForms()))
+            {
+                form.Dispose();
+            }
+            MessageUtil.answer = null;
+            ExportUtil.fileName = null;
+        }
+
+        private static IEnumerable<Form> openForms()
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                yield return form;
+            }
+        }
+
+        protected static string findUp(string relative)
+        {
+            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, relative)))
+            {
+                dir = dir.Parent;
+            }
+            return Path.Combine(dir.FullName, relative);
+        }
+
+        protected static void execute(string sql)
+        {
+            using (NpgsqlConnection conn = DbUtil.getConnection())
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn))
+            {
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        protected static object scalar(string sql)
+        {
+            using (NpgsqlConnection conn = DbUtil.getConnection())
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn))
+            {
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        protected static void setting(string key, string value)
+        {
+            execute("update m_code set name = '" + value + "' where kbn = '99' and code = '" + key + "'");
+        }
+
+        /// <summary>Shows a form as the program does and lets it finish loading.</summary>
+        protected static T open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        protected static Control find(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
+        protected static BaseGrid grid(Form form, string name = "grdList")
+        {
+            return (BaseGrid)find(form, name);
+        }
+
+        protected static void click(Form form, string name)
+        {
+            ((Button)find(form, name)).PerformClick();
+            Application.DoEvents();
+        }
+
+        protected static void type(Form form, string name, string text)
+        {
+            find(form, name).Text = text;
+        }
+
+        /// <summary>Column values of the grid's rows, e.g. the hin_cd of each row.</summary>
+        protected static List<string> column(BaseGrid g, string col)
+        {
+            List<string> values = new List<string>();
+            foreach (DataGridViewRow row in g.Rows)
+            {
+                if (!row.IsNewRow)
+                {
+                    values.Add(g.getCellString(row.Cells[col].Value));
+                }
+            }
+            return values;
+        }
+
+        /// <summary>
+        /// Runs act on the next shown form of type T (a modal screen or dialog opened by the code
+        /// under test), from inside that form's own message loop.
+        /// </summary>
+        protected static void whenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in openForms())
+                {
+                    if (form is T && form.Visible && form.Modal)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        act((T)form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+    }
+}
