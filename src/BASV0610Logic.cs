@@ -715,9 +715,9 @@ namespace torrelio
                 {
                     //  ワークテーブル削除
                     updateScript("deleteWork_tana");
-                    // Only rows with a stock count are imported. Current price, amount and stock
-                    // are loaded into the session before the row's own values are set, so the
-                    // update scripts see both old and new figures.
+                    // Only rows with a stock count are imported. The row's product code is set
+                    // first, so the current price, amount and stock loaded next are that product's
+                    // and the update scripts see both old and new figures.
                     while (dataRow <= iMaxRow)
                     {
                         try
@@ -730,13 +730,13 @@ namespace torrelio
 
                             if (!string.IsNullOrEmpty(sChgStock))
                             {
+                                setSessionLocalString("hin_cd", sqlString(sHinCd));
                                 //商品DBデータ
                                 selectScript("getNowZKingaku");
                                 selectScript("getNowStock");
                                 String now_ztanka = getSessionString("now_ztanka");
                                 String now_zkingaku = getSessionString("now_zkingaku");
 
-                                setSessionLocalString("hin_cd", sqlString(sHinCd));
                                 setSessionLocalString("loc_no", "");
                                 setSessionLocalString("now_stock", sqlNullValue(getSessionString("now_stock")));
                                 setSessionLocalString("chg_stock", sqlString(sChgStock));
@@ -909,13 +909,13 @@ namespace torrelio
 
                             if (!string.IsNullOrEmpty(sChgStock))
                             {
+                                setSessionLocalString("hin_cd", sqlString(sHinCd));
                                 //商品DBデータ
                                 selectScript("getNowZKingaku");
                                 selectScript("getNowStock");
                                 String now_ztanka = getSessionString("now_ztanka");
                                 String now_zkingaku = getSessionString("now_zkingaku");
 
-                                setSessionLocalString("hin_cd", sqlString(sHinCd));
                                 setSessionLocalString("loc_no", "");
                                 setSessionLocalString("now_stock", sqlNullValue(getSessionString("now_stock")));
                                 setSessionLocalString("chg_stock", sqlString(sChgStock));

@@ -23,6 +23,11 @@ namespace torrelio
         private BaseGrid grdList;
         private DataGridViewTextBoxColumn ddoutou_kbn;
         private DataGridViewTextBoxColumn dkbn_naiyo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_ymd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_nyuko_su;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_syuko_su;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_time_stock;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm_tor_kbn_key;
         private BaseTextBox hin_nm;
         private BaseButton btnSF02;
 		BASV0611Logic logic;
@@ -74,6 +79,12 @@ namespace torrelio
             this.grdList = new torrelio.BaseGrid();
             this.ddoutou_kbn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dkbn_naiyo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleNum = new System.Windows.Forms.DataGridViewCellStyle();
+            this.clm_ymd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_nyuko_su = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_syuko_su = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_time_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm_tor_kbn_key = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.hin_nm = new torrelio.BaseTextBox();
             this.pnlfooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
@@ -187,8 +198,13 @@ namespace torrelio
             this.grdList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Sunken;
             this.grdList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clm_ymd,
             this.ddoutou_kbn,
-            this.dkbn_naiyo});
+            this.dkbn_naiyo,
+            this.clm_nyuko_su,
+            this.clm_syuko_su,
+            this.clm_time_stock,
+            this.clm_tor_kbn_key});
             this.grdList.ConfigFormId = "";
             this.grdList.CountObject = null;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -250,6 +266,47 @@ namespace torrelio
             this.dkbn_naiyo.Name = "dkbn_naiyo";
             this.dkbn_naiyo.ReadOnly = true;
             this.dkbn_naiyo.Width = 250;
+            dataGridViewCellStyleNum.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleNum.Format = "#,##0.##";
+            // 
+            // clm_ymd
+            // 
+            this.clm_ymd.HeaderText = "日付";
+            this.clm_ymd.Name = "ymd";
+            this.clm_ymd.ReadOnly = true;
+            this.clm_ymd.Width = 90;
+            // 
+            // clm_nyuko_su
+            // 
+            this.clm_nyuko_su.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_nyuko_su.HeaderText = "入庫数";
+            this.clm_nyuko_su.Name = "nyuko_su";
+            this.clm_nyuko_su.ReadOnly = true;
+            this.clm_nyuko_su.Width = 100;
+            // 
+            // clm_syuko_su
+            // 
+            this.clm_syuko_su.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_syuko_su.HeaderText = "出庫数";
+            this.clm_syuko_su.Name = "syuko_su";
+            this.clm_syuko_su.ReadOnly = true;
+            this.clm_syuko_su.Width = 100;
+            // 
+            // clm_time_stock
+            // 
+            this.clm_time_stock.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm_time_stock.HeaderText = "在庫数";
+            this.clm_time_stock.Name = "time_stock";
+            this.clm_time_stock.ReadOnly = true;
+            this.clm_time_stock.Width = 100;
+            // 
+            // clm_tor_kbn_key
+            // 
+            this.clm_tor_kbn_key.HeaderText = "取引区分";
+            this.clm_tor_kbn_key.Name = "tor_kbn_key";
+            this.clm_tor_kbn_key.ReadOnly = true;
+            this.clm_tor_kbn_key.Visible = false;
+            this.clm_tor_kbn_key.Width = 40;
             // 
             // hin_nm
             // 

@@ -432,7 +432,7 @@ namespace torrelio
                     gridRow.Cells["syuko_su"].Style.BackColor = GlobalInf.getSystemColor("yellow");
                 }
                 //入出庫の計算
-                else if (grid.getCellString(gridRow.Cells["nyuko_su"].Value) == "" || grid.getCellString(gridRow.Cells["nyuko_su"].Value) == null)
+                if (grid.getCellString(gridRow.Cells["nyuko_su"].Value) == "" || grid.getCellString(gridRow.Cells["nyuko_su"].Value) == null)
                 {
                     double.TryParse(grid.getCellString(gridRow.Cells["syuko_su"].Value), out syuko);
                     now_stock += syuko;

@@ -834,12 +834,12 @@ namespace torrelio {
               // 入庫数がない場合入庫単価も存在しないものとして見る
               if (!string.IsNullOrEmpty(chgStock)) {
 
+                setSessionLocalString("hin_cd", sqlString(hinCd));
                 selectScript("getNowZKingaku");
                 selectScript("getNowStock");
 
                 string nowZKingaku = getSessionString("now_zkingaku");
 
-                setSessionLocalString("hin_cd", sqlString(hinCd));
                 setSessionLocalString("loc_no", "");
                 setSessionLocalString("now_stock", sqlNullValue(getSessionString("now_stock")));
                 setSessionLocalString("chg_stock", sqlString(chgStock));
@@ -983,6 +983,7 @@ namespace torrelio {
               // 入庫数がない場合入庫単価も存在しないものとして見る
               if (!string.IsNullOrEmpty(chgStock)) {
 
+                setSessionLocalString("hin_cd", sqlString(hinCd));
                 selectScript("getNowZKingaku");
                 selectScript("getNowStock");
 
@@ -991,7 +992,6 @@ namespace torrelio {
                 string nowZTanka = getSessionString("now_ztanka");
                 string nowZKingaku = getSessionString("now_zkingaku");
 
-                setSessionLocalString("hin_cd", sqlString(hinCd));
                 setSessionLocalString("loc_no", "");
                 setSessionLocalString("now_stock", sqlNullValue(getSessionString("now_stock")));
                 setSessionLocalString("chg_stock", sqlString(chgStock));

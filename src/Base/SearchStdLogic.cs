@@ -101,10 +101,10 @@ namespace torrelio
             }
         }
 
-        /// <summary>初期表示時に一覧を検索するかどうか</summary>
+        /// <summary>初期表示時に一覧を検索するかどうか（既定：検索する）</summary>
         protected virtual bool autoInitSearch()
         {
-            return false;
+            return true;
         }
 
         /// <summary>照会フォームの取得（行の選択で開く画面。無い場合は null）</summary>
