@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Npgsql;
 using Xunit;
@@ -119,6 +120,101 @@ namespace torrelio.Tests
                 }
             }
             return values;
+        }
+
+        /// <summary>Calls a protected On... method of a control, as the user's action would.</summary>
+        protected static void raise(Control control, string method, EventArgs args)
+        {
+            MethodInfo info = null;
+            for (Type type = control.GetType(); info == null; type = type.BaseType)
+            {
+                info = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            }
+            info.Invoke(control, new object[] { args });
+            Application.DoEvents();
+        }
+
+        /// <summary>Double-clicks a grid row.</summary>
+        protected static void doubleClick(BaseGrid g, int rowNo)
+        {
+            g.CurrentCell = g.Rows[rowNo].Cells[firstVisible(g)];
+            raise(g, "OnCellDoubleClick", new DataGridViewCellEventArgs(firstVisible(g), rowNo));
+        }
+
+        private static int firstVisible(BaseGrid g)
+        {
+            foreach (DataGridViewColumn col in g.Columns)
+            {
+                if (col.Visible)
+                {
+                    return col.Index;
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>Types text into a grid cell as the user does: begin edit, type, end edit.</summary>
+        protected static void editCell(BaseGrid g, int rowNo, string col, string text)
+        {
+            g.Focus();
+            g.CurrentCell = g.Rows[rowNo].Cells[col];
+            Assert.True(g.BeginEdit(true));
+            g.EditingControl.Text = text;
+            g.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>Calls a private method of the screen's logic (the import behind its file dialog).</summary>
+        protected static void callLogic(object logic, string method, params object[] args)
+        {
+            MethodInfo info = null;
+            for (Type type = logic.GetType(); info == null; type = type.BaseType)
+            {
+                info = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            }
+            try
+            {
+                info.Invoke(logic, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        protected static object field(object target, string name)
+        {
+            for (Type type = target.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (info != null)
+                {
+                    return info.GetValue(target);
+                }
+            }
+        }
+
+        /// <summary>Writes rows (from row 3, after two header rows) to a new .xlsx; null leaves a cell empty.</summary>
+        protected static string workbook(params object[][] rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            using (ClosedXML.Excel.XLWorkbook wb = new ClosedXML.Excel.XLWorkbook())
+            {
+                ClosedXML.Excel.IXLWorksheet ws = wb.Worksheets.Add("Sheet1");
+                ws.Cell(1, 1).Value = "棚卸";
+                for (int r = 0; r < rows.Length; r++)
+                {
+                    for (int c = 0; c < rows[r].Length; c++)
+                    {
+                        if (rows[r][c] != null)
+                        {
+                            ws.Cell(r + 3, c + 1).Value = rows[r][c];
+                        }
+                    }
+                }
+                wb.SaveAs(path);
+            }
+            return path;
         }
 
         /// <summary>
