@@ -73,6 +73,22 @@ namespace torrelio
             this.syori_ymd_fr = new torrelio.BaseTextBox();
             this.calendarButton2 = new torrelio.CalendarButton();
             this.baseLabel13 = new torrelio.BaseLabel();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleNum = new System.Windows.Forms.DataGridViewCellStyle();
+            this.clm1_tana_ymd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm1_den_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm1_tana_dd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_checkbox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.clm2_chg_flg = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_hin_cd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_hin_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_loc_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_tana_suryo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_tanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_time_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_time_tanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_meisai_biko = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_syori_ymd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_den_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlfooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList2)).BeginInit();
@@ -268,6 +284,10 @@ namespace torrelio
             this.grdList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Sunken;
             this.grdList.ConfigFormId = "";
             this.grdList.CountObject = this.lbl_listCount1;
+            this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clm1_tana_ymd,
+            this.clm1_den_no,
+            this.clm1_tana_dd});
             this.grdList.DeleteInsertMode = false;
             this.grdList.EditKeepMode = false;
             this.grdList.EnterKeyNormalMode = false;
@@ -346,6 +366,19 @@ namespace torrelio
             this.grdList2.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Sunken;
             this.grdList2.ConfigFormId = "";
             this.grdList2.CountObject = this.lbl_listCount2;
+            this.grdList2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clm2_checkbox,
+            this.clm2_chg_flg,
+            this.clm2_hin_cd,
+            this.clm2_hin_nm,
+            this.clm2_loc_no,
+            this.clm2_tana_suryo,
+            this.clm2_tanka,
+            this.clm2_time_stock,
+            this.clm2_time_tanka,
+            this.clm2_meisai_biko,
+            this.clm2_syori_ymd,
+            this.clm2_den_no});
             this.grdList2.DeleteInsertMode = false;
             this.grdList2.EditKeepMode = false;
             this.grdList2.EnterKeyNormalMode = false;
@@ -385,6 +418,120 @@ namespace torrelio
             this.grdList2.Title = "";
             this.grdList2.SelectRow += new torrelio.BaseGrid.SelectRowEventHandler(this.grdList2_SelectRow);
             this.grdList2.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdList2_CellClick);
+            dataGridViewCellStyleNum.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleNum.Format = "#,##0.##";
+            // 
+            // clm1_tana_ymd
+            // 
+            this.clm1_tana_ymd.HeaderText = "棚卸日";
+            this.clm1_tana_ymd.Name = "tana_ymd";
+            this.clm1_tana_ymd.ReadOnly = true;
+            this.clm1_tana_ymd.Width = 70;
+            // 
+            // clm1_den_no
+            // 
+            this.clm1_den_no.HeaderText = "No";
+            this.clm1_den_no.Name = "den_no";
+            this.clm1_den_no.ReadOnly = true;
+            this.clm1_den_no.Width = 40;
+            // 
+            // clm1_tana_dd
+            // 
+            this.clm1_tana_dd.HeaderText = "日";
+            this.clm1_tana_dd.Name = "tana_dd";
+            this.clm1_tana_dd.ReadOnly = true;
+            this.clm1_tana_dd.Visible = false;
+            this.clm1_tana_dd.Width = 30;
+            // 
+            // clm2_checkbox
+            // 
+            this.clm2_checkbox.HeaderText = "";
+            this.clm2_checkbox.Name = "checkbox";
+            this.clm2_checkbox.Visible = false;
+            this.clm2_checkbox.Width = 30;
+            // 
+            // clm2_chg_flg
+            // 
+            this.clm2_chg_flg.HeaderText = "";
+            this.clm2_chg_flg.Name = "chg_flg";
+            this.clm2_chg_flg.ReadOnly = true;
+            this.clm2_chg_flg.Visible = false;
+            this.clm2_chg_flg.Width = 30;
+            // 
+            // clm2_hin_cd
+            // 
+            this.clm2_hin_cd.HeaderText = "品番";
+            this.clm2_hin_cd.Name = "hin_cd";
+            this.clm2_hin_cd.ReadOnly = true;
+            this.clm2_hin_cd.Width = 110;
+            // 
+            // clm2_hin_nm
+            // 
+            this.clm2_hin_nm.HeaderText = "品名";
+            this.clm2_hin_nm.Name = "hin_nm";
+            this.clm2_hin_nm.ReadOnly = true;
+            this.clm2_hin_nm.Width = 250;
+            // 
+            // clm2_loc_no
+            // 
+            this.clm2_loc_no.HeaderText = "場所";
+            this.clm2_loc_no.Name = "loc_no";
+            this.clm2_loc_no.ReadOnly = true;
+            this.clm2_loc_no.Width = 50;
+            // 
+            // clm2_tana_suryo
+            // 
+            this.clm2_tana_suryo.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm2_tana_suryo.HeaderText = "棚卸数";
+            this.clm2_tana_suryo.Name = "tana_suryo";
+            this.clm2_tana_suryo.ReadOnly = true;
+            this.clm2_tana_suryo.Width = 90;
+            // 
+            // clm2_tanka
+            // 
+            this.clm2_tanka.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm2_tanka.HeaderText = "単価";
+            this.clm2_tanka.Name = "tanka";
+            this.clm2_tanka.ReadOnly = true;
+            this.clm2_tanka.Width = 90;
+            // 
+            // clm2_time_stock
+            // 
+            this.clm2_time_stock.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm2_time_stock.HeaderText = "在庫数";
+            this.clm2_time_stock.Name = "time_stock";
+            this.clm2_time_stock.ReadOnly = true;
+            this.clm2_time_stock.Width = 90;
+            // 
+            // clm2_time_tanka
+            // 
+            this.clm2_time_tanka.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm2_time_tanka.HeaderText = "在庫単価";
+            this.clm2_time_tanka.Name = "time_tanka";
+            this.clm2_time_tanka.ReadOnly = true;
+            this.clm2_time_tanka.Width = 90;
+            // 
+            // clm2_meisai_biko
+            // 
+            this.clm2_meisai_biko.HeaderText = "備考";
+            this.clm2_meisai_biko.Name = "meisai_biko";
+            this.clm2_meisai_biko.ReadOnly = true;
+            this.clm2_meisai_biko.Width = 150;
+            // 
+            // clm2_syori_ymd
+            // 
+            this.clm2_syori_ymd.HeaderText = "処理日";
+            this.clm2_syori_ymd.Name = "syori_ymd";
+            this.clm2_syori_ymd.ReadOnly = true;
+            this.clm2_syori_ymd.Visible = false;
+            this.clm2_syori_ymd.Width = 80;
+            // 
+            // clm2_den_no
+            // 
+            this.clm2_den_no.HeaderText = "伝票No";
+            this.clm2_den_no.Name = "den_no";
+            this.clm2_den_no.ReadOnly = true;
+            this.clm2_den_no.Width = 70;
             // 
             // lbl_listCount2
             // 
@@ -1205,5 +1352,20 @@ namespace torrelio
         private BaseLabel baseLabel13;
         private BaseButton btnF09;
         private BaseButton btnF10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm1_tana_ymd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm1_den_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm1_tana_dd;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn clm2_checkbox;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_chg_flg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_hin_cd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_hin_nm;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_loc_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_tana_suryo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_tanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_time_stock;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_time_tanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_meisai_biko;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_syori_ymd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_den_no;
     }
 }

@@ -33,6 +33,13 @@ namespace torrelio
 		private BaseLabel baseLabel14;
 		private BaseTextBox kingaku_kei;
 		private BaseLabel baseLabel4;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_hin_cd;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_hin_nm;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_suryo;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_tanka;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_kingaku;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_now_stock;
+		private System.Windows.Forms.DataGridViewTextBoxColumn clm_now_ztanka;
 		#endregion
 
 		#region 初期化
@@ -96,6 +103,14 @@ namespace torrelio
 			this.baseLabel14 = new torrelio.BaseLabel();
 			this.kingaku_kei = new torrelio.BaseTextBox();
 			this.baseLabel4 = new torrelio.BaseLabel();
+			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleNum = new System.Windows.Forms.DataGridViewCellStyle();
+			this.clm_hin_cd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.clm_hin_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.clm_suryo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.clm_tanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.clm_kingaku = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.clm_now_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.clm_now_ztanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.pnlfooter.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
 			this.splitContainer1.Panel1.SuspendLayout();
@@ -132,6 +147,73 @@ namespace torrelio
 			this.splitContainer2.Panel2.Controls.Add(this.suryo_kei);
 			this.splitContainer2.Panel2.Controls.Add(this.baseLabel14);
 			this.splitContainer2.Tag = "125";
+			// 
+			// grdList
+			// 
+			this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+			this.clm_hin_cd,
+			this.clm_hin_nm,
+			this.clm_suryo,
+			this.clm_tanka,
+			this.clm_kingaku,
+			this.clm_now_stock,
+			this.clm_now_ztanka});
+			dataGridViewCellStyleNum.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+			dataGridViewCellStyleNum.Format = "#,##0.##";
+			// 
+			// clm_hin_cd
+			// 
+			this.clm_hin_cd.HeaderText = "品番";
+			this.clm_hin_cd.Name = "hin_cd";
+			this.clm_hin_cd.Tag = "search_hin";
+			this.clm_hin_cd.Width = 120;
+			// 
+			// clm_hin_nm
+			// 
+			this.clm_hin_nm.HeaderText = "品名";
+			this.clm_hin_nm.Name = "hin_nm";
+			this.clm_hin_nm.ReadOnly = true;
+			this.clm_hin_nm.Width = 300;
+			// 
+			// clm_suryo
+			// 
+			this.clm_suryo.DefaultCellStyle = dataGridViewCellStyleNum;
+			this.clm_suryo.HeaderText = "数量";
+			this.clm_suryo.Name = "suryo";
+			this.clm_suryo.Tag = "calc_kingaku";
+			this.clm_suryo.Width = 90;
+			// 
+			// clm_tanka
+			// 
+			this.clm_tanka.DefaultCellStyle = dataGridViewCellStyleNum;
+			this.clm_tanka.HeaderText = "単価";
+			this.clm_tanka.Name = "tanka";
+			this.clm_tanka.Tag = "calc_kingaku";
+			this.clm_tanka.Width = 100;
+			// 
+			// clm_kingaku
+			// 
+			this.clm_kingaku.DefaultCellStyle = dataGridViewCellStyleNum;
+			this.clm_kingaku.HeaderText = "金額";
+			this.clm_kingaku.Name = "kingaku";
+			this.clm_kingaku.ReadOnly = true;
+			this.clm_kingaku.Width = 110;
+			// 
+			// clm_now_stock
+			// 
+			this.clm_now_stock.DefaultCellStyle = dataGridViewCellStyleNum;
+			this.clm_now_stock.HeaderText = "現在庫";
+			this.clm_now_stock.Name = "now_stock";
+			this.clm_now_stock.ReadOnly = true;
+			this.clm_now_stock.Width = 90;
+			// 
+			// clm_now_ztanka
+			// 
+			this.clm_now_ztanka.DefaultCellStyle = dataGridViewCellStyleNum;
+			this.clm_now_ztanka.HeaderText = "在庫単価";
+			this.clm_now_ztanka.Name = "now_ztanka";
+			this.clm_now_ztanka.ReadOnly = true;
+			this.clm_now_ztanka.Width = 100;
 			// 
 			// btnSF06
 			// 

@@ -237,7 +237,7 @@ namespace torrelio
         {
             FormUtil.createSplit(this, out splitContainer1, out splitContainer2, out grdList);
             grdList.ReadOnly = false;
-            grdList.AllowUserToAddRows = true;
+            grdList.AutoNewRow = true;
             btnF08 = FormUtil.createButton(pnlfooter, "btnF08", "F8", 0, null);
             btnF09 = FormUtil.createButton(pnlfooter, "btnF09", "F9", 0, null);
             btnF10 = FormUtil.createButton(pnlfooter, "btnF10", "F10", 0, null);
@@ -366,7 +366,6 @@ namespace torrelio
             grid = new BaseGrid();
             grid.Name = "grdList";
             grid.Dock = DockStyle.Fill;
-            grid.AllowUserToAddRows = false;
             grid.RowHeadersVisible = false;
             grid.MultiSelect = false;
             split2.Panel1.Controls.Add(grid);
