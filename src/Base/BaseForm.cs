@@ -348,6 +348,7 @@ namespace torrelio
         /// </summary>
         internal static void createSplit(Form form, out SplitContainer split1, out SplitContainer split2, out BaseGrid grid)
         {
+            form.ClientSize = new System.Drawing.Size(1184, 662);
             split1 = new SplitContainer();
             split1.Name = "splitContainer1";
             split1.Dock = DockStyle.Fill;
@@ -358,11 +359,7 @@ namespace torrelio
             split2.Dock = DockStyle.Fill;
             split2.Orientation = Orientation.Horizontal;
             split2.FixedPanel = FixedPanel.Panel2;
-            split1.Size = new System.Drawing.Size(1184, 600);
-            split1.SplitterDistance = 85;
-            split2.Size = new System.Drawing.Size(1184, 500);
             split2.Panel2MinSize = 0;
-            split2.SplitterDistance = 496;
             grid = new BaseGrid();
             grid.Name = "grdList";
             grid.Dock = DockStyle.Fill;
@@ -372,6 +369,8 @@ namespace torrelio
             split1.Panel2.Controls.Add(split2);
             form.Controls.Add(split1);
             split1.BringToFront();
+            split1.SplitterDistance = 85;
+            split2.SplitterDistance = split2.Height - split2.SplitterWidth;
         }
     }
 }
