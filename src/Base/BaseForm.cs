@@ -102,6 +102,21 @@ namespace torrelio
             MessageUtil.show("", ex.Message, "E");
         }
 
+        /// <summary>
+        /// 画面ロジックの初期化（表示時）
+        /// </summary>
+        protected void initLogic()
+        {
+            try
+            {
+                formLogic.init();
+            }
+            catch (Exception ex)
+            {
+                parseError(ex);
+            }
+        }
+
         internal void raiseDispatch(string[] paramAry, BaseGrid grid)
         {
             BaseGrid saveGrid = eventGrid;
@@ -199,14 +214,7 @@ namespace torrelio
 
         protected override void OnLoad(EventArgs e)
         {
-            try
-            {
-                logic.init();
-            }
-            catch (Exception ex)
-            {
-                parseError(ex);
-            }
+            initLogic();
             base.OnLoad(e);
         }
     }
@@ -281,14 +289,7 @@ namespace torrelio
 
         protected override void OnLoad(EventArgs e)
         {
-            try
-            {
-                logic.init();
-            }
-            catch (Exception ex)
-            {
-                parseError(ex);
-            }
+            initLogic();
             base.OnLoad(e);
         }
     }

@@ -341,7 +341,7 @@ namespace torrelio
         }
 
         /// <summary>スクリプトがあるかどうか</summary>
-        protected bool hasScript(string scriptId)
+        private bool hasScript(string scriptId)
         {
             return getScript(scriptId) != null;
         }

@@ -26,8 +26,6 @@ public static class GlobalInf
                 return Color.FromArgb(255, 255, 153);
             case "gray":
                 return Color.FromArgb(224, 224, 224);
-            case "red":
-                return Color.FromArgb(255, 204, 204);
             default:
                 return Color.White;
         }
