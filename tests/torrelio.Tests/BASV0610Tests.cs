@@ -277,5 +277,19 @@ namespace torrelio.Tests
             Assert.Equal("BASV0610_01", messages.Last().Split(':')[0]);
             Assert.Equal(1L, scalar("select count(*) from t_tana"));
         }
+
+        [Fact]
+        public void functionKeysPressOnlyVisibleButtons()
+        {
+            Form form = start();
+            ExportUtil.fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            Message msg = new Message();
+            callLogic(form, "ProcessCmdKey", msg, Keys.F3 | Keys.Shift);
+            Assert.Empty(messages);
+            callLogic(form, "ProcessCmdKey", msg, Keys.F2 | Keys.Shift);
+            Assert.True(System.IO.File.Exists(ExportUtil.fileName));
+            callLogic(form, "ProcessCmdKey", msg, Keys.F12);
+            Assert.False(form.Visible);
+        }
     }
 }
