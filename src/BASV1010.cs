@@ -87,7 +87,6 @@ namespace torrelio
             // 
             this.baseLabel1.AutoSize = true;
             this.baseLabel1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel1.GroupId = "";
             this.baseLabel1.Location = new System.Drawing.Point(10, 19);
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Size = new System.Drawing.Size(80, 15);
@@ -97,22 +96,17 @@ namespace torrelio
             // hin_cd
             // 
             this.hin_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_cd.CodeKbn = "";
-            this.hin_cd.DefaultValue = "";
             this.hin_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hin_cd.GroupId = "";
             this.hin_cd.Location = new System.Drawing.Point(110, 15);
             this.hin_cd.Name = "hin_cd";
             this.hin_cd.ReadOnly = true;
             this.hin_cd.Size = new System.Drawing.Size(120, 22);
             this.hin_cd.TabIndex = 2;
-            this.hin_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel2
             // 
             this.baseLabel2.AutoSize = true;
             this.baseLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel2.GroupId = "";
             this.baseLabel2.Location = new System.Drawing.Point(10, 51);
             this.baseLabel2.Name = "baseLabel2";
             this.baseLabel2.Size = new System.Drawing.Size(80, 15);
@@ -122,21 +116,16 @@ namespace torrelio
             // hin_nm
             // 
             this.hin_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_nm.CodeKbn = "";
-            this.hin_nm.DefaultValue = "";
             this.hin_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hin_nm.GroupId = "";
             this.hin_nm.Location = new System.Drawing.Point(110, 47);
             this.hin_nm.Name = "hin_nm";
             this.hin_nm.Size = new System.Drawing.Size(300, 22);
             this.hin_nm.TabIndex = 4;
-            this.hin_nm.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel3
             // 
             this.baseLabel3.AutoSize = true;
             this.baseLabel3.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel3.GroupId = "";
             this.baseLabel3.Location = new System.Drawing.Point(10, 83);
             this.baseLabel3.Name = "baseLabel3";
             this.baseLabel3.Size = new System.Drawing.Size(80, 15);
@@ -146,21 +135,16 @@ namespace torrelio
             // jan_cd
             // 
             this.jan_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.jan_cd.CodeKbn = "";
-            this.jan_cd.DefaultValue = "";
             this.jan_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.jan_cd.GroupId = "";
             this.jan_cd.Location = new System.Drawing.Point(110, 79);
             this.jan_cd.Name = "jan_cd";
             this.jan_cd.Size = new System.Drawing.Size(150, 22);
             this.jan_cd.TabIndex = 6;
-            this.jan_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel4
             // 
             this.baseLabel4.AutoSize = true;
             this.baseLabel4.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel4.GroupId = "";
             this.baseLabel4.Location = new System.Drawing.Point(10, 115);
             this.baseLabel4.Name = "baseLabel4";
             this.baseLabel4.Size = new System.Drawing.Size(80, 15);
@@ -170,21 +154,16 @@ namespace torrelio
             // dcat_cd
             // 
             this.dcat_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dcat_cd.CodeKbn = "";
-            this.dcat_cd.DefaultValue = "";
             this.dcat_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.dcat_cd.GroupId = "";
             this.dcat_cd.Location = new System.Drawing.Point(110, 111);
             this.dcat_cd.Name = "dcat_cd";
             this.dcat_cd.Size = new System.Drawing.Size(60, 22);
             this.dcat_cd.TabIndex = 8;
-            this.dcat_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel5
             // 
             this.baseLabel5.AutoSize = true;
             this.baseLabel5.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel5.GroupId = "";
             this.baseLabel5.Location = new System.Drawing.Point(10, 147);
             this.baseLabel5.Name = "baseLabel5";
             this.baseLabel5.Size = new System.Drawing.Size(80, 15);
@@ -194,21 +173,16 @@ namespace torrelio
             // cat_cd
             // 
             this.cat_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cat_cd.CodeKbn = "";
-            this.cat_cd.DefaultValue = "";
             this.cat_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.cat_cd.GroupId = "";
             this.cat_cd.Location = new System.Drawing.Point(110, 143);
             this.cat_cd.Name = "cat_cd";
             this.cat_cd.Size = new System.Drawing.Size(60, 22);
             this.cat_cd.TabIndex = 10;
-            this.cat_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel6
             // 
             this.baseLabel6.AutoSize = true;
             this.baseLabel6.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel6.GroupId = "";
             this.baseLabel6.Location = new System.Drawing.Point(10, 179);
             this.baseLabel6.Name = "baseLabel6";
             this.baseLabel6.Size = new System.Drawing.Size(80, 15);
@@ -218,21 +192,16 @@ namespace torrelio
             // brand_cd
             // 
             this.brand_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.brand_cd.CodeKbn = "";
-            this.brand_cd.DefaultValue = "";
             this.brand_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.brand_cd.GroupId = "";
             this.brand_cd.Location = new System.Drawing.Point(110, 175);
             this.brand_cd.Name = "brand_cd";
             this.brand_cd.Size = new System.Drawing.Size(60, 22);
             this.brand_cd.TabIndex = 12;
-            this.brand_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel7
             // 
             this.baseLabel7.AutoSize = true;
             this.baseLabel7.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel7.GroupId = "";
             this.baseLabel7.Location = new System.Drawing.Point(10, 211);
             this.baseLabel7.Name = "baseLabel7";
             this.baseLabel7.Size = new System.Drawing.Size(80, 15);
@@ -242,21 +211,16 @@ namespace torrelio
             // price_kbn
             // 
             this.price_kbn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.price_kbn.CodeKbn = "";
-            this.price_kbn.DefaultValue = "";
             this.price_kbn.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.price_kbn.GroupId = "";
             this.price_kbn.Location = new System.Drawing.Point(110, 207);
             this.price_kbn.Name = "price_kbn";
             this.price_kbn.Size = new System.Drawing.Size(60, 22);
             this.price_kbn.TabIndex = 14;
-            this.price_kbn.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel8
             // 
             this.baseLabel8.AutoSize = true;
             this.baseLabel8.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel8.GroupId = "";
             this.baseLabel8.Location = new System.Drawing.Point(10, 243);
             this.baseLabel8.Name = "baseLabel8";
             this.baseLabel8.Size = new System.Drawing.Size(80, 15);
@@ -266,21 +230,16 @@ namespace torrelio
             // hin_sts
             // 
             this.hin_sts.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_sts.CodeKbn = "";
-            this.hin_sts.DefaultValue = "";
             this.hin_sts.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hin_sts.GroupId = "";
             this.hin_sts.Location = new System.Drawing.Point(110, 239);
             this.hin_sts.Name = "hin_sts";
             this.hin_sts.Size = new System.Drawing.Size(60, 22);
             this.hin_sts.TabIndex = 16;
-            this.hin_sts.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel9
             // 
             this.baseLabel9.AutoSize = true;
             this.baseLabel9.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel9.GroupId = "";
             this.baseLabel9.Location = new System.Drawing.Point(470, 19);
             this.baseLabel9.Name = "baseLabel9";
             this.baseLabel9.Size = new System.Drawing.Size(80, 15);
@@ -290,21 +249,16 @@ namespace torrelio
             // tanka
             // 
             this.tanka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tanka.CodeKbn = "";
-            this.tanka.DefaultValue = "";
             this.tanka.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.tanka.GroupId = "";
             this.tanka.Location = new System.Drawing.Point(570, 15);
             this.tanka.Name = "tanka";
             this.tanka.Size = new System.Drawing.Size(100, 22);
             this.tanka.TabIndex = 18;
-            this.tanka.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel10
             // 
             this.baseLabel10.AutoSize = true;
             this.baseLabel10.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel10.GroupId = "";
             this.baseLabel10.Location = new System.Drawing.Point(470, 51);
             this.baseLabel10.Name = "baseLabel10";
             this.baseLabel10.Size = new System.Drawing.Size(80, 15);
@@ -314,21 +268,16 @@ namespace torrelio
             // stanka
             // 
             this.stanka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.stanka.CodeKbn = "";
-            this.stanka.DefaultValue = "";
             this.stanka.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.stanka.GroupId = "";
             this.stanka.Location = new System.Drawing.Point(570, 47);
             this.stanka.Name = "stanka";
             this.stanka.Size = new System.Drawing.Size(100, 22);
             this.stanka.TabIndex = 20;
-            this.stanka.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel11
             // 
             this.baseLabel11.AutoSize = true;
             this.baseLabel11.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel11.GroupId = "";
             this.baseLabel11.Location = new System.Drawing.Point(470, 83);
             this.baseLabel11.Name = "baseLabel11";
             this.baseLabel11.Size = new System.Drawing.Size(80, 15);
@@ -338,21 +287,16 @@ namespace torrelio
             // htanka
             // 
             this.htanka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.htanka.CodeKbn = "";
-            this.htanka.DefaultValue = "";
             this.htanka.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.htanka.GroupId = "";
             this.htanka.Location = new System.Drawing.Point(570, 79);
             this.htanka.Name = "htanka";
             this.htanka.Size = new System.Drawing.Size(100, 22);
             this.htanka.TabIndex = 22;
-            this.htanka.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel12
             // 
             this.baseLabel12.AutoSize = true;
             this.baseLabel12.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel12.GroupId = "";
             this.baseLabel12.Location = new System.Drawing.Point(470, 115);
             this.baseLabel12.Name = "baseLabel12";
             this.baseLabel12.Size = new System.Drawing.Size(80, 15);
@@ -362,21 +306,16 @@ namespace torrelio
             // tani
             // 
             this.tani.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tani.CodeKbn = "";
-            this.tani.DefaultValue = "";
             this.tani.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.tani.GroupId = "";
             this.tani.Location = new System.Drawing.Point(570, 111);
             this.tani.Name = "tani";
             this.tani.Size = new System.Drawing.Size(60, 22);
             this.tani.TabIndex = 24;
-            this.tani.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel13
             // 
             this.baseLabel13.AutoSize = true;
             this.baseLabel13.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel13.GroupId = "";
             this.baseLabel13.Location = new System.Drawing.Point(470, 147);
             this.baseLabel13.Name = "baseLabel13";
             this.baseLabel13.Size = new System.Drawing.Size(80, 15);
@@ -386,21 +325,16 @@ namespace torrelio
             // iri_su
             // 
             this.iri_su.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.iri_su.CodeKbn = "";
-            this.iri_su.DefaultValue = "";
             this.iri_su.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.iri_su.GroupId = "";
             this.iri_su.Location = new System.Drawing.Point(570, 143);
             this.iri_su.Name = "iri_su";
             this.iri_su.Size = new System.Drawing.Size(100, 22);
             this.iri_su.TabIndex = 26;
-            this.iri_su.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel14
             // 
             this.baseLabel14.AutoSize = true;
             this.baseLabel14.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel14.GroupId = "";
             this.baseLabel14.Location = new System.Drawing.Point(470, 179);
             this.baseLabel14.Name = "baseLabel14";
             this.baseLabel14.Size = new System.Drawing.Size(80, 15);
@@ -410,21 +344,16 @@ namespace torrelio
             // iri_tani
             // 
             this.iri_tani.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.iri_tani.CodeKbn = "";
-            this.iri_tani.DefaultValue = "";
             this.iri_tani.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.iri_tani.GroupId = "";
             this.iri_tani.Location = new System.Drawing.Point(570, 175);
             this.iri_tani.Name = "iri_tani";
             this.iri_tani.Size = new System.Drawing.Size(60, 22);
             this.iri_tani.TabIndex = 28;
-            this.iri_tani.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel15
             // 
             this.baseLabel15.AutoSize = true;
             this.baseLabel15.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel15.GroupId = "";
             this.baseLabel15.Location = new System.Drawing.Point(470, 211);
             this.baseLabel15.Name = "baseLabel15";
             this.baseLabel15.Size = new System.Drawing.Size(80, 15);
@@ -434,21 +363,16 @@ namespace torrelio
             // hin_loc_no
             // 
             this.hin_loc_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_loc_no.CodeKbn = "";
-            this.hin_loc_no.DefaultValue = "";
             this.hin_loc_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hin_loc_no.GroupId = "";
             this.hin_loc_no.Location = new System.Drawing.Point(570, 207);
             this.hin_loc_no.Name = "hin_loc_no";
             this.hin_loc_no.Size = new System.Drawing.Size(100, 22);
             this.hin_loc_no.TabIndex = 30;
-            this.hin_loc_no.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel16
             // 
             this.baseLabel16.AutoSize = true;
             this.baseLabel16.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel16.GroupId = "";
             this.baseLabel16.Location = new System.Drawing.Point(470, 243);
             this.baseLabel16.Name = "baseLabel16";
             this.baseLabel16.Size = new System.Drawing.Size(80, 15);
@@ -458,15 +382,11 @@ namespace torrelio
             // tok_cd
             // 
             this.tok_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tok_cd.CodeKbn = "";
-            this.tok_cd.DefaultValue = "";
             this.tok_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.tok_cd.GroupId = "";
             this.tok_cd.Location = new System.Drawing.Point(570, 239);
             this.tok_cd.Name = "tok_cd";
             this.tok_cd.Size = new System.Drawing.Size(100, 22);
             this.tok_cd.TabIndex = 32;
-            this.tok_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // BASV1010
             // 

@@ -94,7 +94,6 @@ namespace torrelio
             // 
             this.baseLabel1.AutoSize = true;
             this.baseLabel1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel1.GroupId = "";
             this.baseLabel1.Location = new System.Drawing.Point(5, 9);
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Size = new System.Drawing.Size(32, 15);
@@ -104,21 +103,16 @@ namespace torrelio
             // hin_cd
             // 
             this.hin_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_cd.CodeKbn = "";
-            this.hin_cd.DefaultValue = "";
             this.hin_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hin_cd.GroupId = "";
             this.hin_cd.Location = new System.Drawing.Point(45, 5);
             this.hin_cd.Name = "hin_cd";
             this.hin_cd.Size = new System.Drawing.Size(150, 22);
             this.hin_cd.TabIndex = 11;
-            this.hin_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel2
             // 
             this.baseLabel2.AutoSize = true;
             this.baseLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel2.GroupId = "";
             this.baseLabel2.Location = new System.Drawing.Point(240, 9);
             this.baseLabel2.Name = "baseLabel2";
             this.baseLabel2.Size = new System.Drawing.Size(32, 15);
@@ -128,15 +122,11 @@ namespace torrelio
             // hin_nm
             // 
             this.hin_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_nm.CodeKbn = "";
-            this.hin_nm.DefaultValue = "";
             this.hin_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hin_nm.GroupId = "";
             this.hin_nm.Location = new System.Drawing.Point(280, 5);
             this.hin_nm.Name = "hin_nm";
             this.hin_nm.Size = new System.Drawing.Size(250, 22);
             this.hin_nm.TabIndex = 21;
-            this.hin_nm.TextKind = ControlUtil.TextKinds.All;
             // 
             // BASV8010
             // 

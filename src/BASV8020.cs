@@ -69,7 +69,6 @@ namespace torrelio
             // 
             this.baseLabel1.AutoSize = true;
             this.baseLabel1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel1.GroupId = "";
             this.baseLabel1.Location = new System.Drawing.Point(5, 9);
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Size = new System.Drawing.Size(48, 15);
@@ -79,21 +78,16 @@ namespace torrelio
             // tok_cd
             // 
             this.tok_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tok_cd.CodeKbn = "";
-            this.tok_cd.DefaultValue = "";
             this.tok_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.tok_cd.GroupId = "";
             this.tok_cd.Location = new System.Drawing.Point(61, 5);
             this.tok_cd.Name = "tok_cd";
             this.tok_cd.Size = new System.Drawing.Size(100, 22);
             this.tok_cd.TabIndex = 11;
-            this.tok_cd.TextKind = ControlUtil.TextKinds.All;
             // 
             // baseLabel2
             // 
             this.baseLabel2.AutoSize = true;
             this.baseLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.baseLabel2.GroupId = "";
             this.baseLabel2.Location = new System.Drawing.Point(230, 9);
             this.baseLabel2.Name = "baseLabel2";
             this.baseLabel2.Size = new System.Drawing.Size(32, 15);
@@ -103,15 +97,11 @@ namespace torrelio
             // tok_nm
             // 
             this.tok_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tok_nm.CodeKbn = "";
-            this.tok_nm.DefaultValue = "";
             this.tok_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.tok_nm.GroupId = "";
             this.tok_nm.Location = new System.Drawing.Point(270, 5);
             this.tok_nm.Name = "tok_nm";
             this.tok_nm.Size = new System.Drawing.Size(250, 22);
             this.tok_nm.TabIndex = 21;
-            this.tok_nm.TextKind = ControlUtil.TextKinds.All;
             // 
             // BASV8020
             // 
