@@ -166,7 +166,7 @@ namespace torrelio.Tests
         public void exportWritesTheListAsShown()
         {
             Form form = start();
-            ExportUtil.fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            ExportUtil.fileName = tempXlsx();
             click(form, "btnSF02");
             using (XLWorkbook wb = new XLWorkbook(ExportUtil.fileName))
             {
@@ -282,7 +282,7 @@ namespace torrelio.Tests
         public void functionKeysPressOnlyVisibleButtons()
         {
             Form form = start();
-            ExportUtil.fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            ExportUtil.fileName = tempXlsx();
             Message msg = new Message();
             callLogic(form, "ProcessCmdKey", msg, Keys.F3 | Keys.Shift);
             Assert.Empty(messages);

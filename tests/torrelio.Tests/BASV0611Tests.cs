@@ -57,7 +57,7 @@ namespace torrelio.Tests
         public void exportAndClose()
         {
             BASV0611 form = history("A001");
-            ExportUtil.fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            ExportUtil.fileName = tempXlsx();
             click(form, "btnSF02");
             using (XLWorkbook wb = new XLWorkbook(ExportUtil.fileName))
             {

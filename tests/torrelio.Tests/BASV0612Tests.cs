@@ -146,7 +146,7 @@ namespace torrelio.Tests
         public void exportWritesTheLinesAndCloseEnds()
         {
             Form form = start();
-            ExportUtil.fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            ExportUtil.fileName = tempXlsx();
             click(form, "btnSF02");
             using (XLWorkbook wb = new XLWorkbook(ExportUtil.fileName))
             {

@@ -194,10 +194,15 @@ namespace torrelio.Tests
             }
         }
 
+        protected static string tempXlsx()
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+        }
+
         /// <summary>Writes rows (from row 3, after two header rows) to a new .xlsx; null leaves a cell empty.</summary>
         protected static string workbook(params object[][] rows)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            string path = tempXlsx();
             using (ClosedXML.Excel.XLWorkbook wb = new ClosedXML.Excel.XLWorkbook())
             {
                 ClosedXML.Excel.IXLWorksheet ws = wb.Worksheets.Add("Sheet1");
