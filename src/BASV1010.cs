@@ -86,7 +86,6 @@ namespace torrelio
             // baseLabel1
             // 
             this.baseLabel1.AutoSize = true;
-            this.baseLabel1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel1.Location = new System.Drawing.Point(10, 19);
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Size = new System.Drawing.Size(80, 15);
@@ -96,7 +95,6 @@ namespace torrelio
             // hin_cd
             // 
             this.hin_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.hin_cd.Location = new System.Drawing.Point(110, 15);
             this.hin_cd.Name = "hin_cd";
             this.hin_cd.ReadOnly = true;
@@ -106,7 +104,6 @@ namespace torrelio
             // baseLabel2
             // 
             this.baseLabel2.AutoSize = true;
-            this.baseLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel2.Location = new System.Drawing.Point(10, 51);
             this.baseLabel2.Name = "baseLabel2";
             this.baseLabel2.Size = new System.Drawing.Size(80, 15);
@@ -116,7 +113,6 @@ namespace torrelio
             // hin_nm
             // 
             this.hin_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.hin_nm.Location = new System.Drawing.Point(110, 47);
             this.hin_nm.Name = "hin_nm";
             this.hin_nm.Size = new System.Drawing.Size(300, 22);
@@ -125,7 +121,6 @@ namespace torrelio
             // baseLabel3
             // 
             this.baseLabel3.AutoSize = true;
-            this.baseLabel3.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel3.Location = new System.Drawing.Point(10, 83);
             this.baseLabel3.Name = "baseLabel3";
             this.baseLabel3.Size = new System.Drawing.Size(80, 15);
@@ -135,7 +130,6 @@ namespace torrelio
             // jan_cd
             // 
             this.jan_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.jan_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.jan_cd.Location = new System.Drawing.Point(110, 79);
             this.jan_cd.Name = "jan_cd";
             this.jan_cd.Size = new System.Drawing.Size(150, 22);
@@ -144,7 +138,6 @@ namespace torrelio
             // baseLabel4
             // 
             this.baseLabel4.AutoSize = true;
-            this.baseLabel4.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel4.Location = new System.Drawing.Point(10, 115);
             this.baseLabel4.Name = "baseLabel4";
             this.baseLabel4.Size = new System.Drawing.Size(80, 15);
@@ -154,7 +147,6 @@ namespace torrelio
             // dcat_cd
             // 
             this.dcat_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dcat_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.dcat_cd.Location = new System.Drawing.Point(110, 111);
             this.dcat_cd.Name = "dcat_cd";
             this.dcat_cd.Size = new System.Drawing.Size(60, 22);
@@ -163,7 +155,6 @@ namespace torrelio
             // baseLabel5
             // 
             this.baseLabel5.AutoSize = true;
-            this.baseLabel5.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel5.Location = new System.Drawing.Point(10, 147);
             this.baseLabel5.Name = "baseLabel5";
             this.baseLabel5.Size = new System.Drawing.Size(80, 15);
@@ -173,7 +164,6 @@ namespace torrelio
             // cat_cd
             // 
             this.cat_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cat_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cat_cd.Location = new System.Drawing.Point(110, 143);
             this.cat_cd.Name = "cat_cd";
             this.cat_cd.Size = new System.Drawing.Size(60, 22);
@@ -182,7 +172,6 @@ namespace torrelio
             // baseLabel6
             // 
             this.baseLabel6.AutoSize = true;
-            this.baseLabel6.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel6.Location = new System.Drawing.Point(10, 179);
             this.baseLabel6.Name = "baseLabel6";
             this.baseLabel6.Size = new System.Drawing.Size(80, 15);
@@ -192,7 +181,6 @@ namespace torrelio
             // brand_cd
             // 
             this.brand_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.brand_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.brand_cd.Location = new System.Drawing.Point(110, 175);
             this.brand_cd.Name = "brand_cd";
             this.brand_cd.Size = new System.Drawing.Size(60, 22);
@@ -201,7 +189,6 @@ namespace torrelio
             // baseLabel7
             // 
             this.baseLabel7.AutoSize = true;
-            this.baseLabel7.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel7.Location = new System.Drawing.Point(10, 211);
             this.baseLabel7.Name = "baseLabel7";
             this.baseLabel7.Size = new System.Drawing.Size(80, 15);
@@ -211,7 +198,6 @@ namespace torrelio
             // price_kbn
             // 
             this.price_kbn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.price_kbn.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.price_kbn.Location = new System.Drawing.Point(110, 207);
             this.price_kbn.Name = "price_kbn";
             this.price_kbn.Size = new System.Drawing.Size(60, 22);
@@ -220,7 +206,6 @@ namespace torrelio
             // baseLabel8
             // 
             this.baseLabel8.AutoSize = true;
-            this.baseLabel8.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel8.Location = new System.Drawing.Point(10, 243);
             this.baseLabel8.Name = "baseLabel8";
             this.baseLabel8.Size = new System.Drawing.Size(80, 15);
@@ -230,7 +215,6 @@ namespace torrelio
             // hin_sts
             // 
             this.hin_sts.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_sts.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.hin_sts.Location = new System.Drawing.Point(110, 239);
             this.hin_sts.Name = "hin_sts";
             this.hin_sts.Size = new System.Drawing.Size(60, 22);
@@ -239,7 +223,6 @@ namespace torrelio
             // baseLabel9
             // 
             this.baseLabel9.AutoSize = true;
-            this.baseLabel9.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel9.Location = new System.Drawing.Point(470, 19);
             this.baseLabel9.Name = "baseLabel9";
             this.baseLabel9.Size = new System.Drawing.Size(80, 15);
@@ -249,7 +232,6 @@ namespace torrelio
             // tanka
             // 
             this.tanka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tanka.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tanka.Location = new System.Drawing.Point(570, 15);
             this.tanka.Name = "tanka";
             this.tanka.Size = new System.Drawing.Size(100, 22);
@@ -258,7 +240,6 @@ namespace torrelio
             // baseLabel10
             // 
             this.baseLabel10.AutoSize = true;
-            this.baseLabel10.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel10.Location = new System.Drawing.Point(470, 51);
             this.baseLabel10.Name = "baseLabel10";
             this.baseLabel10.Size = new System.Drawing.Size(80, 15);
@@ -268,7 +249,6 @@ namespace torrelio
             // stanka
             // 
             this.stanka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.stanka.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.stanka.Location = new System.Drawing.Point(570, 47);
             this.stanka.Name = "stanka";
             this.stanka.Size = new System.Drawing.Size(100, 22);
@@ -277,7 +257,6 @@ namespace torrelio
             // baseLabel11
             // 
             this.baseLabel11.AutoSize = true;
-            this.baseLabel11.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel11.Location = new System.Drawing.Point(470, 83);
             this.baseLabel11.Name = "baseLabel11";
             this.baseLabel11.Size = new System.Drawing.Size(80, 15);
@@ -287,7 +266,6 @@ namespace torrelio
             // htanka
             // 
             this.htanka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.htanka.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.htanka.Location = new System.Drawing.Point(570, 79);
             this.htanka.Name = "htanka";
             this.htanka.Size = new System.Drawing.Size(100, 22);
@@ -296,7 +274,6 @@ namespace torrelio
             // baseLabel12
             // 
             this.baseLabel12.AutoSize = true;
-            this.baseLabel12.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel12.Location = new System.Drawing.Point(470, 115);
             this.baseLabel12.Name = "baseLabel12";
             this.baseLabel12.Size = new System.Drawing.Size(80, 15);
@@ -306,7 +283,6 @@ namespace torrelio
             // tani
             // 
             this.tani.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tani.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tani.Location = new System.Drawing.Point(570, 111);
             this.tani.Name = "tani";
             this.tani.Size = new System.Drawing.Size(60, 22);
@@ -315,7 +291,6 @@ namespace torrelio
             // baseLabel13
             // 
             this.baseLabel13.AutoSize = true;
-            this.baseLabel13.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel13.Location = new System.Drawing.Point(470, 147);
             this.baseLabel13.Name = "baseLabel13";
             this.baseLabel13.Size = new System.Drawing.Size(80, 15);
@@ -325,7 +300,6 @@ namespace torrelio
             // iri_su
             // 
             this.iri_su.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.iri_su.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.iri_su.Location = new System.Drawing.Point(570, 143);
             this.iri_su.Name = "iri_su";
             this.iri_su.Size = new System.Drawing.Size(100, 22);
@@ -334,7 +308,6 @@ namespace torrelio
             // baseLabel14
             // 
             this.baseLabel14.AutoSize = true;
-            this.baseLabel14.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel14.Location = new System.Drawing.Point(470, 179);
             this.baseLabel14.Name = "baseLabel14";
             this.baseLabel14.Size = new System.Drawing.Size(80, 15);
@@ -344,7 +317,6 @@ namespace torrelio
             // iri_tani
             // 
             this.iri_tani.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.iri_tani.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.iri_tani.Location = new System.Drawing.Point(570, 175);
             this.iri_tani.Name = "iri_tani";
             this.iri_tani.Size = new System.Drawing.Size(60, 22);
@@ -353,7 +325,6 @@ namespace torrelio
             // baseLabel15
             // 
             this.baseLabel15.AutoSize = true;
-            this.baseLabel15.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel15.Location = new System.Drawing.Point(470, 211);
             this.baseLabel15.Name = "baseLabel15";
             this.baseLabel15.Size = new System.Drawing.Size(80, 15);
@@ -363,7 +334,6 @@ namespace torrelio
             // hin_loc_no
             // 
             this.hin_loc_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_loc_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.hin_loc_no.Location = new System.Drawing.Point(570, 207);
             this.hin_loc_no.Name = "hin_loc_no";
             this.hin_loc_no.Size = new System.Drawing.Size(100, 22);
@@ -372,7 +342,6 @@ namespace torrelio
             // baseLabel16
             // 
             this.baseLabel16.AutoSize = true;
-            this.baseLabel16.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel16.Location = new System.Drawing.Point(470, 243);
             this.baseLabel16.Name = "baseLabel16";
             this.baseLabel16.Size = new System.Drawing.Size(80, 15);
@@ -382,7 +351,6 @@ namespace torrelio
             // tok_cd
             // 
             this.tok_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tok_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tok_cd.Location = new System.Drawing.Point(570, 239);
             this.tok_cd.Name = "tok_cd";
             this.tok_cd.Size = new System.Drawing.Size(100, 22);
@@ -393,6 +361,7 @@ namespace torrelio
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(920, 320);
+            this.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Controls.Add(this.baseLabel1);
             this.Controls.Add(this.hin_cd);
             this.Controls.Add(this.baseLabel2);

@@ -93,7 +93,6 @@ namespace torrelio
             // baseLabel1
             // 
             this.baseLabel1.AutoSize = true;
-            this.baseLabel1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel1.Location = new System.Drawing.Point(5, 9);
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Size = new System.Drawing.Size(32, 15);
@@ -103,7 +102,6 @@ namespace torrelio
             // hin_cd
             // 
             this.hin_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.hin_cd.Location = new System.Drawing.Point(45, 5);
             this.hin_cd.Name = "hin_cd";
             this.hin_cd.Size = new System.Drawing.Size(150, 22);
@@ -112,7 +110,6 @@ namespace torrelio
             // baseLabel2
             // 
             this.baseLabel2.AutoSize = true;
-            this.baseLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel2.Location = new System.Drawing.Point(240, 9);
             this.baseLabel2.Name = "baseLabel2";
             this.baseLabel2.Size = new System.Drawing.Size(32, 15);
@@ -122,7 +119,6 @@ namespace torrelio
             // hin_nm
             // 
             this.hin_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hin_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.hin_nm.Location = new System.Drawing.Point(280, 5);
             this.hin_nm.Name = "hin_nm";
             this.hin_nm.Size = new System.Drawing.Size(250, 22);
@@ -133,6 +129,7 @@ namespace torrelio
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 500);
+            this.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Name = "BASV8010";
             this.Text = "商品検索";
             this.pnlfooter.ResumeLayout(false);

@@ -68,7 +68,6 @@ namespace torrelio
             // baseLabel1
             // 
             this.baseLabel1.AutoSize = true;
-            this.baseLabel1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel1.Location = new System.Drawing.Point(5, 9);
             this.baseLabel1.Name = "baseLabel1";
             this.baseLabel1.Size = new System.Drawing.Size(48, 15);
@@ -78,7 +77,6 @@ namespace torrelio
             // tok_cd
             // 
             this.tok_cd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tok_cd.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tok_cd.Location = new System.Drawing.Point(61, 5);
             this.tok_cd.Name = "tok_cd";
             this.tok_cd.Size = new System.Drawing.Size(100, 22);
@@ -87,7 +85,6 @@ namespace torrelio
             // baseLabel2
             // 
             this.baseLabel2.AutoSize = true;
-            this.baseLabel2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.baseLabel2.Location = new System.Drawing.Point(230, 9);
             this.baseLabel2.Name = "baseLabel2";
             this.baseLabel2.Size = new System.Drawing.Size(32, 15);
@@ -97,7 +94,6 @@ namespace torrelio
             // tok_nm
             // 
             this.tok_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tok_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tok_nm.Location = new System.Drawing.Point(270, 5);
             this.tok_nm.Name = "tok_nm";
             this.tok_nm.Size = new System.Drawing.Size(250, 22);
@@ -108,6 +104,7 @@ namespace torrelio
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 500);
+            this.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Name = "BASV8020";
             this.Text = "得意先検索";
             this.pnlfooter.ResumeLayout(false);
