@@ -487,7 +487,7 @@ namespace torrelio {
             this.clm_hin_nm.HeaderText = "品名";
             this.clm_hin_nm.Name = "hin_nm";
             this.clm_hin_nm.ReadOnly = true;
-            this.clm_hin_nm.Width = 200;
+            this.clm_hin_nm.Width = 500;
             // 
             // clm_tani
             // 

@@ -162,11 +162,27 @@ namespace torrelio
                 Button button = getControl(name) as Button;
                 if (button != null && button.Visible && button.Enabled)
                 {
+                    commitGrids(this);
                     button.PerformClick();
                     return true;
                 }
             }
             return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
+        /// 入力中のセルを確定し、その行を変更済みにします（ボタンの処理の前）。
+        /// </summary>
+        private static void commitGrids(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is BaseGrid)
+                {
+                    ((BaseGrid)control).commitEditing();
+                }
+                commitGrids(control);
+            }
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)

@@ -68,14 +68,27 @@ namespace torrelio
         {
         }
 
+        /// <summary>画面を開いた時のチェックボックス・ラジオボタンの状態（項目ID → "1"/"0"）</summary>
+        private Dictionary<string, string> initChecked;
+
         /// <summary>
-        /// テキスト項目を DefaultValue に、コンボボックスを未選択に戻し、グリッドの行を消します。
+        /// テキスト項目を DefaultValue に、コンボボックスを未選択に、チェックボックス・ラジオボタンを
+        /// 画面を開いた時の状態に戻し、グリッドの行を消します。
         /// </summary>
         protected void clearFields()
         {
+            bool opening = initChecked == null;
+            if (opening)
+            {
+                initChecked = new Dictionary<string, string>();
+            }
             foreach (Control control in allControls(baseForm))
             {
-                if (control is BaseTextBox)
+                if ((control is CheckBox || control is RadioButton) && opening && !string.IsNullOrEmpty(control.Name))
+                {
+                    initChecked[control.Name] = getFieldString(control.Name);
+                }
+                else if (control is BaseTextBox)
                 {
                     ((BaseTextBox)control).Value = ((BaseTextBox)control).DefaultValue ?? "";
                 }
@@ -87,6 +100,11 @@ namespace torrelio
                 {
                     ((BaseGrid)control).Rows.Clear();
                 }
+            }
+            // テキスト項目の後に戻します（変更で検索する画面は、空にした条件で検索します）。
+            foreach (KeyValuePair<string, string> entry in initChecked)
+            {
+                setFieldString(entry.Key, entry.Value);
             }
         }
 

@@ -57,6 +57,21 @@ namespace torrelio.Tests
         }
 
         [Fact]
+        public void everyOptionalColumnOnOpensListedWithAReadableName()
+        {
+            foreach (string key in new[] { "location", "hin-loc", "st-jucyu", "st-hacyu", "tani-v0610", "iris-v0610", "irit-v0610", "zaiko-ss" })
+            {
+                setting(key, "1");
+            }
+            Form form = start();
+            BaseGrid g = grid(form);
+            Assert.Empty(messages);
+            Assert.Equal(3, g.RowCount);
+            Assert.True(g.Columns["iri_tani"].Visible);
+            Assert.True(g.Columns["hin_nm"].Width >= 100);
+        }
+
+        [Fact]
         public void searchHonoursCodeNameCategoryStatusAndCustomer()
         {
             Form form = start();
@@ -97,6 +112,11 @@ namespace torrelio.Tests
             Assert.Empty(column(g, "hin_cd"));
             ((CheckBox)find(form, "minus_flg")).Checked = false;
             Assert.Equal("3.00", g.readCellString(0, "yotei_stock"));
+            click(form, "btnF06");
+            click(form, "btnF05");
+            Assert.True(((RadioButton)find(form, "rdo_st_all")).Checked);
+            Assert.False(((CheckBox)find(form, "hacyu_taisyo_flg")).Checked);
+            Assert.Equal(new List<string> { "A001", "A002", "B001" }, column(g, "hin_cd"));
         }
 
         [Fact]
@@ -137,13 +157,15 @@ namespace torrelio.Tests
         }
 
         [Fact]
-        public void changedStockIsSavedForChangedRows()
+        public void changedStockIsSavedForChangedRowsWithTheCountStillBeingTyped()
         {
             Form form = start();
             BaseGrid g = grid(form);
             editCell(g, 0, "chg_stock", "7");
-            editCell(g, 1, "chg_stock", "3");
-            click(form, "btnSF01");
+            g.CurrentCell = g.Rows[1].Cells["chg_stock"];
+            Assert.True(g.BeginEdit(true));
+            g.EditingControl.Text = "3";
+            callLogic(form, "ProcessCmdKey", new Message(), Keys.F1 | Keys.Shift);
             Assert.Equal(7m, scalar("select now_stock from t_zaiko where hin_cd = 'A001'"));
             Assert.Equal(3m, scalar("select now_stock from t_zaiko where hin_cd = 'A002'"));
             Assert.Equal(5m, scalar("select now_stock from t_zaiko where hin_cd = 'B001'"));
