@@ -84,6 +84,7 @@ namespace torrelio
             this.clm2_loc_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clm2_tana_suryo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clm2_tanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clm2_kingaku = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clm2_time_stock = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clm2_time_tanka = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clm2_meisai_biko = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -374,6 +375,7 @@ namespace torrelio
             this.clm2_loc_no,
             this.clm2_tana_suryo,
             this.clm2_tanka,
+            this.clm2_kingaku,
             this.clm2_time_stock,
             this.clm2_time_tanka,
             this.clm2_meisai_biko,
@@ -494,6 +496,14 @@ namespace torrelio
             this.clm2_tanka.Name = "tanka";
             this.clm2_tanka.ReadOnly = true;
             this.clm2_tanka.Width = 90;
+            // 
+            // clm2_kingaku
+            // 
+            this.clm2_kingaku.DefaultCellStyle = dataGridViewCellStyleNum;
+            this.clm2_kingaku.HeaderText = "金額";
+            this.clm2_kingaku.Name = "kingaku";
+            this.clm2_kingaku.ReadOnly = true;
+            this.clm2_kingaku.Width = 100;
             // 
             // clm2_time_stock
             // 
@@ -776,7 +786,7 @@ namespace torrelio
             this.taisyo_ym.KeepBackColor = 0;
             this.taisyo_ym.Location = new System.Drawing.Point(76, 4);
             this.taisyo_ym.LockReadOnlyMode = false;
-            this.taisyo_ym.MaxLength = 1;
+            this.taisyo_ym.MaxLength = 6;
             this.taisyo_ym.MaxValue = 4;
             this.taisyo_ym.MinValue = 1;
             this.taisyo_ym.Name = "taisyo_ym";
@@ -1362,6 +1372,7 @@ namespace torrelio
         private System.Windows.Forms.DataGridViewTextBoxColumn clm2_loc_no;
         private System.Windows.Forms.DataGridViewTextBoxColumn clm2_tana_suryo;
         private System.Windows.Forms.DataGridViewTextBoxColumn clm2_tanka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clm2_kingaku;
         private System.Windows.Forms.DataGridViewTextBoxColumn clm2_time_stock;
         private System.Windows.Forms.DataGridViewTextBoxColumn clm2_time_tanka;
         private System.Windows.Forms.DataGridViewTextBoxColumn clm2_meisai_biko;

@@ -91,7 +91,7 @@ namespace torrelio {
       }
 
       if (!mKingaku) {
-        setListColVisible("grdList2", new string[] { "meisai_biko" }, false, false);
+        setListColVisible("grdList2", new string[] { "kingaku" }, false, false);
       } else {
         grdList2.Columns["hin_nm"].Width -= 100;
       }
@@ -723,6 +723,10 @@ namespace torrelio {
 
       string[] items = { "taisyo_ym", "tana_dd" };
       if (!checkNeedItems(items)) {
+        return;
+      }
+      // 棚卸日は検索と同じく対象年月・棚卸日から求めます（getTanaYmd）
+      if (!setSession()) {
         return;
       }
 

@@ -517,7 +517,10 @@ namespace torrelio
                 {
                     values[col.Index] = rec[col.Name];
                 }
-                grid.Rows.Add(values);
+                // 値を入れてから行を加えます（最初の行の RowEnter で値が読めるように）。
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(grid, values);
+                grid.Rows.Add(row);
             }
             if (grid.CountObject != null)
             {
@@ -815,11 +818,14 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 画面をモーダルで開きます。
+        /// 画面をモーダルで開き、閉じたら破棄します。
         /// </summary>
         protected void showModal(BaseForm form)
         {
-            form.ShowDialog(baseForm);
+            using (form)
+            {
+                form.ShowDialog(baseForm);
+            }
         }
 
         protected void cursorWait(BaseForm form)

@@ -15,8 +15,8 @@ namespace torrelio.Tests
                 insert into t_zaiko (hin_cd, loc_no, now_stock, now_ztanka, now_zkingaku) values ('A001','',10,95,950),('B001','',4,300,1200);
                 insert into t_tana (tana_ymd, tana_dd, syori_ymd, input_ymd, tan_cd) values
                   ('20261031','31','20261031','20261031','001'),('20261130','30','20261130','20261130','001'),('20261130','30','20261130','20261201','001');
-                insert into t_tana_m (den_no, hin_cd, tana_suryo, tanka, time_stock, time_tanka) values
-                  (1,'A001',9,95,10,95),(1,'B001',2,300,2,300),(2,'A001',8,95,9,95),(2,'A002',3,80,null,null),(3,'B001',4,300,4,300);");
+                insert into t_tana_m (den_no, hin_cd, tana_suryo, tanka, kingaku, time_stock, time_tanka) values
+                  (1,'A001',9,95,855,10,95),(1,'B001',2,300,600,2,300),(2,'A001',8,95,760,9,95),(2,'A002',3,80,240,null,null),(3,'B001',4,300,1200,4,300);");
         }
 
         private Form start()
@@ -29,6 +29,7 @@ namespace torrelio.Tests
         {
             setting("zaiko", "0");
             setting("sir-tn-dec", "2");
+            setting("biko-V0612", "1");
             Form form = start();
             Assert.True(find(form, "btnF09").Visible);
             Assert.True(find(form, "btnF10").Visible);
@@ -37,16 +38,24 @@ namespace torrelio.Tests
             BaseGrid lines = grid(form, "grdList2");
             Assert.False(lines.Columns["time_stock"].Visible);
             Assert.False(lines.Columns["loc_no"].Visible);
+            Assert.True(lines.Columns["meisai_biko"].Visible);
+            Assert.False(lines.Columns["kingaku"].Visible);
             Assert.Equal("f2", lines.Columns["tanka"].DefaultCellStyle.Format);
             Assert.Equal(new List<string> { "20261130", "20261031" }, column(grid(form), "tana_ymd"));
 
             setting("imp-v0610", "1");
             setting("location", "1");
+            setting("biko-V0612", "0");
+            setting("gaku-V0612", "1");
             form = start();
             Assert.False(find(form, "btnF09").Visible);
             Assert.True(find(form, "btnSF03").Visible);
             Assert.True(find(form, "taisyo_ym").Visible);
-            Assert.True(grid(form, "grdList2").Columns["loc_no"].Visible);
+            lines = grid(form, "grdList2");
+            Assert.True(lines.Columns["loc_no"].Visible);
+            Assert.False(lines.Columns["meisai_biko"].Visible);
+            Assert.True(lines.Columns["kingaku"].Visible);
+            Assert.Equal(new List<string> { "760.00", "240.00", "1200.00" }, column(lines, "kingaku"));
         }
 
         [Fact]
@@ -55,6 +64,9 @@ namespace torrelio.Tests
             Form form = start();
             BaseGrid g = grid(form);
             Assert.Equal(new List<string> { "3", "1" }, column(g, "den_no"));
+            g.CurrentCell = g.Rows[1].Cells["tana_ymd"];
+            click(form, "btnF04");
+            Assert.Equal(new List<string> { "20261130", "20261031" }, column(g, "tana_ymd"));
             type(form, "hin_cd", "A002");
             click(form, "btnF04");
             Assert.Equal(new List<string> { "20261130" }, column(g, "tana_ymd"));
@@ -92,14 +104,17 @@ namespace torrelio.Tests
             setting("nsrc-v0613", "1");
             execute("delete from t_tana");
             Form form = start();
+            BASV0613 shown = null;
             whenShown<BASV0613>(entry =>
             {
+                shown = entry;
                 editCell(grid(entry), 0, "hin_cd", "A002");
                 editCell(grid(entry), 0, "suryo", "6");
                 click(entry, "btnF01");
                 click(entry, "btnF12");
             });
             click(form, "btnF09");
+            Assert.True(shown.IsDisposed);
             BaseGrid lines = grid(form, "grdList2");
             Assert.Equal(new List<string> { "A002" }, column(lines, "hin_cd"));
             Assert.Equal("6.00", lines.readCellString(0, "tana_suryo"));
@@ -177,6 +192,26 @@ namespace torrelio.Tests
             Assert.Equal(11m, scalar("select now_stock from t_zaiko where hin_cd = 'A001'"));
             Assert.Equal("B001 7.00 4.00|A001 11.00 10.00", scalar(@"select string_agg(m.hin_cd || ' ' || m.tana_suryo || ' ' || m.time_stock, '|' order by gyo_no)
                 from t_tana t join t_tana_m m using (den_no) where t.tana_ymd = '20261231'"));
+        }
+
+        [Fact]
+        public void importIsForTheTypedDateAndShowsItAfterwards()
+        {
+            setting("imp-v0610", "1");
+            Form form = start();
+            typeKeys(form, "taisyo_ym", "202611");
+            Assert.Equal("202611", find(form, "taisyo_ym").Text);
+            type(form, "tana_dd", "15");
+            whenShown<Form>(dialog => dialog.Close());
+            click(form, "btnSF03");
+            Assert.Empty(messages);
+            object logic = field(form, "logic");
+            callLogic(logic, "doImportType1", workbook(new object[] { "A002", null, null, 5, null }));
+            callLogic(logic, "search", false);
+            Assert.Equal(2L, scalar("select count(*) from t_tana where tana_ymd = '20261130'"));
+            Assert.Equal(new List<string> { "20261115" }, column(grid(form), "tana_ymd"));
+            Assert.Equal("202611 15", find(form, "taisyo_ym").Text + " " + find(form, "tana_dd").Text);
+            Assert.Equal(new List<string> { "A002" }, column(grid(form, "grdList2"), "hin_cd"));
         }
 
         [Fact]

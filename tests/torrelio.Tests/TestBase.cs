@@ -108,6 +108,18 @@ namespace torrelio.Tests
             find(form, name).Text = text;
         }
 
+        /// <summary>Types text key by key (WM_CHAR), as the keyboard does, so MaxLength and ReadOnly apply.</summary>
+        protected static void typeKeys(Form form, string name, string text)
+        {
+            Control box = find(form, name);
+            box.Text = "";
+            MethodInfo wndProc = box.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Message).MakeByRefType() }, null);
+            foreach (char c in text)
+            {
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+            }
+        }
+
         /// <summary>Column values of the grid's rows, e.g. the hin_cd of each row.</summary>
         protected static List<string> column(BaseGrid g, string col)
         {
