@@ -366,6 +366,7 @@ namespace torrelio
 			this.den_no.ParentCode = null;
 			this.den_no.ParentConnectMode = false;
 			this.den_no.Prefix = "";
+			this.den_no.ReadOnly = true;
 			this.den_no.SearchId = "haccyu_no";
 			this.den_no.SearchMode = true;
 			this.den_no.Size = new System.Drawing.Size(75, 22);

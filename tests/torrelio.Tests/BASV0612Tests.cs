@@ -199,6 +199,7 @@ namespace torrelio.Tests
         {
             setting("imp-v0610", "1");
             Form form = start();
+            type(form, "taisyo_ym", "");
             typeKeys(form, "taisyo_ym", "202611");
             Assert.Equal("202611", find(form, "taisyo_ym").Text);
             type(form, "tana_dd", "15");

@@ -134,6 +134,21 @@ namespace torrelio.Tests
         }
 
         [Fact]
+        public void typedSlipNumberNeverTakesOverTheSave()
+        {
+            setting("nsrc-v0613", "1");
+            BASV0613 form = slip();
+            typeKeys(form, "den_no", "1");
+            editCell(grid(form), 0, "hin_cd", "A002");
+            click(form, "btnF01");
+            Assert.Equal("2", find(form, "den_no").Text);
+            typeKeys(form, "den_no", "1");
+            click(form, "btnF01");
+            Assert.Equal(new List<string> { "HMSVCOMN_01:処理が完了しました。", "HMSVCOMN_01:処理が完了しました。" }, messages);
+            Assert.Equal("1:A001,B001|2:A002", scalar("select string_agg(den_no || ':' || lines, '|' order by den_no) from (select den_no, string_agg(hin_cd, ',' order by gyo_no) as lines from t_tana_m group by den_no) s"));
+        }
+
+        [Fact]
         public void openedSlipLoadsHeaderLinesAndTotals()
         {
             BASV0613 form = slip("1");

@@ -112,7 +112,6 @@ namespace torrelio.Tests
         protected static void typeKeys(Form form, string name, string text)
         {
             Control box = find(form, name);
-            box.Text = "";
             MethodInfo wndProc = box.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Message).MakeByRefType() }, null);
             foreach (char c in text)
             {
