@@ -472,7 +472,7 @@ namespace torrelio
             this.clm2_hin_nm.HeaderText = "品名";
             this.clm2_hin_nm.Name = "hin_nm";
             this.clm2_hin_nm.ReadOnly = true;
-            this.clm2_hin_nm.Width = 250;
+            this.clm2_hin_nm.Width = 450;
             // 
             // clm2_loc_no
             // 

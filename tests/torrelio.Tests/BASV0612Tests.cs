@@ -45,7 +45,7 @@ namespace torrelio.Tests
 
             setting("imp-v0610", "1");
             setting("location", "1");
-            setting("biko-V0612", "0");
+            setting("zaiko", "1");
             setting("gaku-V0612", "1");
             form = start();
             Assert.False(find(form, "btnF09").Visible);
@@ -53,8 +53,10 @@ namespace torrelio.Tests
             Assert.True(find(form, "taisyo_ym").Visible);
             lines = grid(form, "grdList2");
             Assert.True(lines.Columns["loc_no"].Visible);
-            Assert.False(lines.Columns["meisai_biko"].Visible);
+            Assert.True(lines.Columns["meisai_biko"].Visible);
             Assert.True(lines.Columns["kingaku"].Visible);
+            Assert.True(lines.Columns["hin_nm"].Width >= 100);
+            Assert.Empty(messages);
             Assert.Equal(new List<string> { "760.00", "240.00", "1200.00" }, column(lines, "kingaku"));
         }
 
