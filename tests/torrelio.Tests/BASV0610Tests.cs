@@ -162,9 +162,7 @@ namespace torrelio.Tests
             Form form = start();
             BaseGrid g = grid(form);
             editCell(g, 0, "chg_stock", "7");
-            g.CurrentCell = g.Rows[1].Cells["chg_stock"];
-            Assert.True(g.BeginEdit(true));
-            g.EditingControl.Text = "3";
+            typeInCell(g, 1, "chg_stock", "3");
             callLogic(form, "ProcessCmdKey", new Message(), Keys.F1 | Keys.Shift);
             Assert.Equal(7m, scalar("select now_stock from t_zaiko where hin_cd = 'A001'"));
             Assert.Equal(3m, scalar("select now_stock from t_zaiko where hin_cd = 'A002'"));

@@ -116,9 +116,7 @@ namespace torrelio.Tests
             editCell(g, 0, "suryo", "3");
             editCell(g, 1, "hin_cd", "A002");
             type(form, "biko1", "再棚卸");
-            g.CurrentCell = g.Rows[1].Cells["suryo"];
-            Assert.True(g.BeginEdit(true));
-            g.EditingControl.Text = "2";
+            typeInCell(g, 1, "suryo", "2");
             callLogic(form, "ProcessCmdKey", new Message(), Keys.F1);
             Assert.Equal("2", find(form, "den_no").Text);
             Assert.Equal("5", find(form, "suryo_kei").Text);

@@ -164,13 +164,19 @@ namespace torrelio.Tests
             return 0;
         }
 
-        /// <summary>Types text into a grid cell as the user does: begin edit, type, end edit.</summary>
-        protected static void editCell(BaseGrid g, int rowNo, string col, string text)
+        /// <summary>Types text into a grid cell and leaves the cell being edited.</summary>
+        protected static void typeInCell(BaseGrid g, int rowNo, string col, string text)
         {
             g.Focus();
             g.CurrentCell = g.Rows[rowNo].Cells[col];
             Assert.True(g.BeginEdit(true));
             g.EditingControl.Text = text;
+        }
+
+        /// <summary>Types text into a grid cell as the user does: begin edit, type, end edit.</summary>
+        protected static void editCell(BaseGrid g, int rowNo, string col, string text)
+        {
+            typeInCell(g, rowNo, col, text);
             g.EndEdit();
             Application.DoEvents();
         }
