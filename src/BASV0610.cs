@@ -466,28 +466,28 @@ namespace torrelio {
             this.clm_cat_nm.HeaderText = "分類";
             this.clm_cat_nm.Name = "cat_nm";
             this.clm_cat_nm.ReadOnly = true;
-            this.clm_cat_nm.Width = 80;
+            this.clm_cat_nm.Width = 60;
             // 
             // clm_hin_sts_nm
             // 
             this.clm_hin_sts_nm.HeaderText = "状態";
             this.clm_hin_sts_nm.Name = "hin_sts_nm";
             this.clm_hin_sts_nm.ReadOnly = true;
-            this.clm_hin_sts_nm.Width = 60;
+            this.clm_hin_sts_nm.Width = 50;
             // 
             // clm_hin_cd
             // 
             this.clm_hin_cd.HeaderText = "品番";
             this.clm_hin_cd.Name = "hin_cd";
             this.clm_hin_cd.ReadOnly = true;
-            this.clm_hin_cd.Width = 110;
+            this.clm_hin_cd.Width = 80;
             // 
             // clm_hin_nm
             // 
             this.clm_hin_nm.HeaderText = "品名";
             this.clm_hin_nm.Name = "hin_nm";
             this.clm_hin_nm.ReadOnly = true;
-            this.clm_hin_nm.Width = 500;
+            this.clm_hin_nm.Width = 400;
             // 
             // clm_tani
             // 
@@ -517,7 +517,7 @@ namespace torrelio {
             this.clm_tanka.HeaderText = "販売単価";
             this.clm_tanka.Name = "tanka";
             this.clm_tanka.ReadOnly = true;
-            this.clm_tanka.Width = 80;
+            this.clm_tanka.Width = 60;
             // 
             // clm_stanka
             // 
@@ -525,7 +525,7 @@ namespace torrelio {
             this.clm_stanka.HeaderText = "仕入単価";
             this.clm_stanka.Name = "stanka";
             this.clm_stanka.ReadOnly = true;
-            this.clm_stanka.Width = 80;
+            this.clm_stanka.Width = 60;
             // 
             // clm_htanka
             // 
@@ -563,7 +563,7 @@ namespace torrelio {
             this.clm_now_stock.HeaderText = "在庫数";
             this.clm_now_stock.Name = "now_stock";
             this.clm_now_stock.ReadOnly = true;
-            this.clm_now_stock.Width = 80;
+            this.clm_now_stock.Width = 60;
             // 
             // clm_now_ztanka
             // 
@@ -571,7 +571,7 @@ namespace torrelio {
             this.clm_now_ztanka.HeaderText = "在庫単価";
             this.clm_now_ztanka.Name = "now_ztanka";
             this.clm_now_ztanka.ReadOnly = true;
-            this.clm_now_ztanka.Width = 80;
+            this.clm_now_ztanka.Width = 60;
             // 
             // clm_goukei_kingaku
             // 
@@ -579,7 +579,7 @@ namespace torrelio {
             this.clm_goukei_kingaku.HeaderText = "在庫金額";
             this.clm_goukei_kingaku.Name = "goukei_kingaku";
             this.clm_goukei_kingaku.ReadOnly = true;
-            this.clm_goukei_kingaku.Width = 100;
+            this.clm_goukei_kingaku.Width = 80;
             // 
             // clm_jucyu_zan
             // 
@@ -609,7 +609,7 @@ namespace torrelio {
             // 
             this.clm_chg_stock.HeaderText = "変更在庫";
             this.clm_chg_stock.Name = "chg_stock";
-            this.clm_chg_stock.Width = 80;
+            this.clm_chg_stock.Width = 60;
             // 
             // clm_chg_loc_no
             // 

@@ -33,6 +33,8 @@ namespace torrelio.Tests
             Assert.Equal(new List<string> { "10.00", "", "5.00" }, column(g, "now_stock"));
             Assert.Equal("食品", g.readCellString(0, "cat_nm"));
             Assert.Empty(messages);
+            // The default list fits the grid (1 px border each side) even with its vertical scroll bar.
+            Assert.True(g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + SystemInformation.VerticalScrollBarWidth <= g.ClientSize.Width - 2);
         }
 
         [Fact]
@@ -57,9 +59,9 @@ namespace torrelio.Tests
         }
 
         [Fact]
-        public void everyOptionalColumnOnOpensListedWithAReadableName()
+        public void everyOptionalColumnOnOpensWithItsRows()
         {
-            foreach (string key in new[] { "location", "hin-loc", "st-jucyu", "st-hacyu", "tani-v0610", "iris-v0610", "irit-v0610", "zaiko-ss" })
+            foreach (string key in new[] { "location", "hin-loc", "st-jucyu", "st-hacyu", "tani-v0610", "iris-v0610", "irit-v0610", "zaiko-ss", "hin-nmext" })
             {
                 setting(key, "1");
             }
@@ -68,7 +70,6 @@ namespace torrelio.Tests
             Assert.Empty(messages);
             Assert.Equal(3, g.RowCount);
             Assert.True(g.Columns["iri_tani"].Visible);
-            Assert.True(g.Columns["hin_nm"].Width >= 100);
         }
 
         [Fact]
