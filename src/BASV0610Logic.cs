@@ -687,6 +687,12 @@ namespace torrelio
                 // Rows 1 and 2 are headers; data starts on row 3.
                 int dataStartRow = 3;
                 int dataRow = dataStartRow;
+                //  空のシートはデータなし
+                if (oWs.LastRowUsed() == null)
+                {
+                    MessageUtil.showMessage("HMSVCOMN_05");
+                    return;
+                }
                 //  ワークシートデータの有効な行件数取得
                 int iMaxRow = oWs.LastRowUsed().RowNumber();
 
@@ -871,6 +877,12 @@ namespace torrelio
 
                 int dataStartRow = 3;
                 int dataRow = dataStartRow;
+                //  空のシートはデータなし
+                if (oWs.LastRowUsed() == null)
+                {
+                    MessageUtil.showMessage("HMSVCOMN_05");
+                    return;
+                }
                 //  ワークシートデータの有効な行件数取得
                 int iMaxRow = oWs.LastRowUsed().RowNumber();
 
@@ -1039,6 +1051,12 @@ namespace torrelio
 
                 int dataStartRow = 3;
                 int dataRow = dataStartRow;
+                //  空のシートはデータなし
+                if (oWs.LastRowUsed() == null)
+                {
+                    MessageUtil.showMessage("HMSVCOMN_05");
+                    return;
+                }
                 //  ワークシートデータの有効な行件数取得
                 int iMaxRow = oWs.LastRowUsed().RowNumber();
 

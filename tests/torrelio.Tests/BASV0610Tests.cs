@@ -263,9 +263,11 @@ namespace torrelio.Tests
         {
             Form form = start();
             type(form, "tana_ymd", "20261130");
-            import(form, "doImportType2", workbook(new object[] { null, "A001", 999, 4, null, 999 }));
+            import(form, "doImportType2", workbook(new object[] { null, "B001", 999, 3, null, 999 }, new object[] { null, "A001", 999, 4, null, 999 }));
             Assert.Equal(4m, scalar("select now_stock from t_zaiko where hin_cd = 'A001'"));
             Assert.Equal(100m, scalar("select now_ztanka from t_zaiko where hin_cd = 'A001'"));
+            Assert.Equal("B001 5.00 300.00|A001 10.00 100.00", scalar(@"select string_agg(m.hin_cd || ' ' || m.time_stock || ' ' || m.time_tanka, '|' order by gyo_no)
+                from t_tana t join t_tana_m m using (den_no) where t.tana_ymd = '20261130'"));
             type(form, "tana_ymd", "20261201");
             import(form, "doImportType3", workbook(new object[] { "食品", "タオル", null, "B001", null, null, null, null, null, 250, 500, 2 }));
             Assert.Equal(2m, scalar("select now_stock from t_zaiko where hin_cd = 'B001'"));
