@@ -652,7 +652,7 @@ namespace torrelio {
 
         setSessionLocalString("den_no", selectDenNo);
         setSessionLocalString("syori_ymd_fr", getFieldString("syori_ymd_fr"));
-        setSessionLocalString("syori_ymd_fr", getFieldString("syori_ymd_fr"));
+        setSessionLocalString("syori_ymd_to", getFieldString("syori_ymd_to"));
 
         setSessionLocalString("hin_cd", getFieldString("hin_cd"));
         setSessionLocalString("hin_nm", getFieldString("hin_nm"));
@@ -810,8 +810,11 @@ namespace torrelio {
         int sIndex = 3;
         int tempIndex = 3; // 入力から始める
 
-        // LastRowUsed returns null for a blank sheet. The exception then happens before the
-        // transaction starts, so no rollback and no row message follow.
+        // 空のシートはデータなし
+        if (wsTemp.LastRowUsed() == null) {
+          MessageUtil.showMessage("HMSVCOMN_05");
+          return;
+        }
         int lastRow = wsTemp.LastRowUsed().RowNumber();
 
         // All rows are written in one transaction, so an error on any row undoes the whole import,
@@ -965,6 +968,11 @@ namespace torrelio {
         int sIndex = 3;
         int tempIndex = 3; // 入力から始める
 
+        // 空のシートはデータなし
+        if (wsTemp.LastRowUsed() == null) {
+          MessageUtil.showMessage("HMSVCOMN_05");
+          return;
+        }
         int lastRow = wsTemp.LastRowUsed().RowNumber();
 
         beginTran();
@@ -1126,6 +1134,11 @@ namespace torrelio {
         int sIndex = 3;
         int tempIndex = 3; // 入力から始める
 
+        // 空のシートはデータなし
+        if (wsTemp.LastRowUsed() == null) {
+          MessageUtil.showMessage("HMSVCOMN_05");
+          return;
+        }
         int lastRow = wsTemp.LastRowUsed().RowNumber();
 
         beginTran();

@@ -194,6 +194,9 @@ namespace torrelio.Tests
             Assert.Equal(11m, scalar("select now_stock from t_zaiko where hin_cd = 'A001'"));
             Assert.Equal("B001 7.00 4.00|A001 11.00 10.00", scalar(@"select string_agg(m.hin_cd || ' ' || m.tana_suryo || ' ' || m.time_stock, '|' order by gyo_no)
                 from t_tana t join t_tana_m m using (den_no) where t.tana_ymd = '20261231'"));
+            callLogic(logic, "doImportType2", workbook(new object[] { null, "B001", null, 6 }, new object[] { null, "A001", null, 9 }));
+            Assert.Equal("B001 6.00 7.00|A001 9.00 11.00", scalar(@"select string_agg(m.hin_cd || ' ' || m.tana_suryo || ' ' || m.time_stock, '|' order by gyo_no)
+                from t_tana t join t_tana_m m using (den_no) where t.tana_ymd = '20261231'"));
         }
 
         [Fact]
