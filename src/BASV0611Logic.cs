@@ -275,9 +275,9 @@ namespace torrelio
             decimal total_suryo = 0;
             decimal.TryParse(suryo, out total_suryo);
 
-            // A blank, non-numeric, zero or negative quantity ends the method here, before any
-            // link is written.
-            if(total_suryo <= 0)
+            // A blank, non-numeric, zero or negative quantity or div_su ends the method here,
+            // before any link is written.
+            if(total_suryo <= 0 || division <= 0)
                 return;
 
             // 数量 > 分割数量
@@ -293,7 +293,7 @@ namespace torrelio
             // 包装明細
             BaseGrid packGrid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList_pack");
             // パック情報
-            int pack_index = packGrid.CurrentCell.RowIndex;
+            int pack_index = packGrid.CurrentCell == null ? -1 : packGrid.CurrentCell.RowIndex;
             // When no pack row is current, nothing is linked.
             if (pack_index < 0)
                 return;
