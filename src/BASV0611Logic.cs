@@ -89,7 +89,7 @@ namespace torrelio
         /// <param name="keepSelected">選択保持</param>
         private void searchKeepGrid(string gridFieldId, bool keepSelected)
         {
-            BaseGrid baseGrid = (BaseGrid)((BaseForm)this.thisForm).getControl(gridFieldId);
+            BaseGrid baseGrid = (BaseGrid)this.thisForm.getControl(gridFieldId);
 
             int index = -1;
             if (keepSelected)
@@ -135,7 +135,7 @@ namespace torrelio
         /// </summary>
         private void changeSyukoSu()
         {
-            BaseGrid grid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList");
 
             // 商品CD
             setSessionLocalString("w_hin_cd", this.getListFieldString("grdList", "hin_cd"));
@@ -155,10 +155,10 @@ namespace torrelio
         public void insertLink()
         {
 
-            string rankColId = "grdList_m";
+            string syukoGridId = "grdList_m";
             // The selected values come back joined by '/', in the order row_no then suryo. An
             // empty result means no row is selected, so nothing is done.
-            string rowVal = this.getListFieldSelectedValue(rankColId
+            string rowVal = this.getListFieldSelectedValue(syukoGridId
                                                            , "row_no"
                                                            , "suryo");
             if (string.IsNullOrEmpty(rowVal))
@@ -173,10 +173,10 @@ namespace torrelio
             // 数量
             string suryo = rows[1];
 
-            string packColId = "grdList_pack";
+            string packGridId = "grdList_pack";
             // Same format: pack_seq then pack_seq_c. Both a shipment row and a pack row must be
             // selected.
-            string packVal = this.getListFieldSelectedValue(packColId
+            string packVal = this.getListFieldSelectedValue(packGridId
                                                             , "pack_seq"
                                                             , "pack_seq_c");
             if (string.IsNullOrEmpty(packVal))
@@ -214,15 +214,15 @@ namespace torrelio
 
             // Each checked link row is removed with its own commit. The shared session keys are
             // overwritten on every pass, and the grid is refreshed only once at the end.
-            ArrayList recipe = this.getListFieldCheckedKeys("grdList_link");
+            ArrayList linkRows = this.getListFieldCheckedKeys("grdList_link");
 
-            if (recipe.Count < 1)
+            if (linkRows.Count < 1)
             {
                 MessageUtil.showMessage("HMSVCOMN_17");
                 return;
             }
 
-            foreach (Hashtable htRow in recipe)
+            foreach (Hashtable htRow in linkRows)
             {
                 // セッション 包装SEQ
                 setSessionLocalString("w_pack_seq", htRow["pack_seq"].ToString());
@@ -257,8 +257,8 @@ namespace torrelio
             string pack_net_weight = getFieldString("pack_net_weight");
             string pack_gross_weight = getFieldString("pack_gross_weight");
 
-            string rankColId = "grdList_m";
-            string rowVal = this.getListFieldSelectedValue(rankColId
+            string syukoGridId = "grdList_m";
+            string rowVal = this.getListFieldSelectedValue(syukoGridId
                                                            , "row_no"
                                                            , "suryo");
             if (string.IsNullOrEmpty(rowVal))
@@ -291,7 +291,7 @@ namespace torrelio
             }
 
             // 包装明細
-            BaseGrid packGrid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList_pack");
+            BaseGrid packGrid = (BaseGrid)this.thisForm.getControl("grdList_pack");
             // パック情報
             int pack_index = packGrid.CurrentCell == null ? -1 : packGrid.CurrentCell.RowIndex;
             // When no pack row is current, nothing is linked.
@@ -308,7 +308,7 @@ namespace torrelio
             {
                 // The last chunk takes only what is left, so the chunks always add up to no more
                 // than total_suryo.
-                decimal temp = remain >= division ? division : remain;
+                decimal linkSuryo = remain >= division ? division : remain;
 
                 // 包装SEQ
                 string pack_seq = packGrid.readCellString(pack_index, "pack_seq");
@@ -322,7 +322,7 @@ namespace torrelio
                 // セッション 包装SEQ-付行番
                 setSessionLocalString("w_pack_seq_c", pack_seq_c);
                 // セッション 数量
-                setSessionLocalString("w_suryo", temp.ToString());
+                setSessionLocalString("w_suryo", linkSuryo.ToString());
 
                 // 更新
                 updateScriptCommit("insertLink");
@@ -337,7 +337,7 @@ namespace torrelio
 
                 // 次の明細行へ
                 ++pack_index;
-                remain -= temp;
+                remain -= linkSuryo;
             }
 
             refreshAll(true);
@@ -391,9 +391,8 @@ namespace torrelio
             ///現在庫の取得処理一時ファイルに結果が入る
             this.selectScript("set_now_stock");
 
-            ArrayList causeArr = new ArrayList();
             //一覧表
-            BaseGrid grid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList");
 
             if (grid.RowCount < 1)
             {
@@ -408,7 +407,7 @@ namespace torrelio
                 return;
             }
 
-            double nyuko = 0f, syuko = 0f;
+            double nyuko = 0, syuko = 0;
 
             foreach (DataGridViewRow gridRow in grid.Rows)
             {
@@ -453,7 +452,7 @@ namespace torrelio
         public void export()
         {
             ///画面から出力したいグリッドオブジェクトを取得
-            BaseGrid grid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList");
 
             ///出力処理の呼び出し
             ExportUtil.outputExcel(grid);
