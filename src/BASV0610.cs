@@ -138,7 +138,7 @@ namespace torrelio {
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void rdo_nk_all_CheckedChanged(object sender, EventArgs e)
+        private void rdo_st_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -1031,7 +1031,7 @@ namespace torrelio {
             this.rdo_st_ari.TabIndex = 100;
             this.rdo_st_ari.Text = "在庫";
             this.rdo_st_ari.UseVisualStyleBackColor = true;
-            this.rdo_st_ari.CheckedChanged += new System.EventHandler(this.rdo_nk_all_CheckedChanged);
+            this.rdo_st_ari.CheckedChanged += new System.EventHandler(this.rdo_st_CheckedChanged);
             // 
             // rdo_st_all
             // 
@@ -1045,7 +1045,7 @@ namespace torrelio {
             this.rdo_st_all.TabStop = true;
             this.rdo_st_all.Text = "全て";
             this.rdo_st_all.UseVisualStyleBackColor = true;
-            this.rdo_st_all.CheckedChanged += new System.EventHandler(this.rdo_nk_all_CheckedChanged);
+            this.rdo_st_all.CheckedChanged += new System.EventHandler(this.rdo_st_CheckedChanged);
             // 
             // codeListButton3
             // 

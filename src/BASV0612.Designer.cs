@@ -609,7 +609,7 @@ namespace torrelio
             this.chk_input_ymd.Text = "最終更新分のみ表示";
             this.chk_input_ymd.UseVisualStyleBackColor = false;
             this.chk_input_ymd.Visible = false;
-            this.chk_input_ymd.CheckedChanged += new System.EventHandler(this.chk_zero_CheckedChanged);
+            this.chk_input_ymd.CheckedChanged += new System.EventHandler(this.chk_input_ymd_CheckedChanged);
             // 
             // btn_tok_cd
             // 
@@ -941,7 +941,7 @@ namespace torrelio
             this.loc_no.TextKind = torrelio.ControlUtil.TextKinds.NisugataCode;
             this.loc_no.ToUpper = false;
             this.loc_no.Value = "";
-            this.loc_no.TextChanged += new System.EventHandler(this.tok_cd_fr_TextChanged);
+            this.loc_no.TextChanged += new System.EventHandler(this.loc_no_TextChanged);
             // 
             // group1
             // 

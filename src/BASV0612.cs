@@ -182,10 +182,9 @@ namespace torrelio
             }
         }
 
-        private void chk_zero_CheckedChanged(object sender, EventArgs e)
+        private void chk_input_ymd_CheckedChanged(object sender, EventArgs e)
         {
-            // Wired to chk_input_ymd and runs a full search on every toggle, both checking and
-            // unchecking.
+            // Runs a full search on every toggle, both checking and unchecking.
             try
             {
                 this.logic.doSearch();
@@ -263,7 +262,7 @@ namespace torrelio
             }
         }
 
-        private void tok_cd_fr_TextChanged(object sender, EventArgs e)
+        private void loc_no_TextChanged(object sender, EventArgs e)
         {
 
         }
