@@ -439,7 +439,6 @@ namespace torrelio
         /// <returns>true: 成功 false: 失敗</returns>
         private bool doExport(string outputFilename)
         {
-            Hashtable paramsTable = new Hashtable();
             bool ret = false;
             XLWorkbook wb = null;
             IXLWorksheet ws = null;
@@ -531,15 +530,14 @@ namespace torrelio
             }
             // The selected value may hold several keys joined by "/"; only the first part is used
             // as the product code.
-            string[] str = value.Split('/');
-            if (string.IsNullOrEmpty(str[0]))
+            string[] keys = value.Split('/');
+            if (string.IsNullOrEmpty(keys[0]))
             {
                 return;
             }
             Hashtable ht = new Hashtable();
-            ht.Add("hin_cd", str[0]);
-            BaseSearchForm oForm = null;
-            oForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV0610", "BASV0611");
+            ht.Add("hin_cd", keys[0]);
+            BaseSearchForm oForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV0610", "BASV0611");
             oForm.initValues = ht;
             base.showModal(oForm);
         }
@@ -627,14 +625,13 @@ namespace torrelio
                 createSession();
                 // Any type other than "2" or "3", including an empty one, uses the standard layout
                 // 1.
-                string type = importType;
-                if ("2".Equals(type))
+                if ("2".Equals(importType))
                 {
                     doImportType2(filePath);
                     // The list is searched again after each import so it shows the updated stock.
                     search(false);
                 }
-                else if ("3".Equals(type))
+                else if ("3".Equals(importType))
                 {
                     doImportType3(filePath);
                     search(false);
@@ -662,7 +659,7 @@ namespace torrelio
         private void doImportType1(string sFilename)
         {
             bool blnTran = false;
-            int iResetRowIdx = -1;
+            int iErrorRowIdx = -1;
             FileStream fileStream = null;
             XLWorkbook xlBook = null;
             IXLWorksheet oWs = null;
@@ -674,7 +671,7 @@ namespace torrelio
                 xlBook = new XLWorkbook(fileStream, XLEventTracking.Disabled);
                 oWs = xlBook.Worksheet(1);
 
-                List<string> check3Ar = new List<string>();
+                List<string> missingHinCds = new List<string>();
 
                 // Layout 1 columns: A code, B price, C stock count, D new location. The price and
                 // location cells are read but not written to the session.
@@ -756,7 +753,7 @@ namespace torrelio
                                 {
                                     if (!string.IsNullOrEmpty(sHinCd))
                                     {
-                                        check3Ar.Add(sHinCd);
+                                        missingHinCds.Add(sHinCd);
                                         bHinFlag = true;
                                     }
                                 }
@@ -776,7 +773,7 @@ namespace torrelio
                             // Records which sheet row failed so the rollback message can name it.
                             // dataRow still advances in the finally block, but the rethrow ends
                             // the loop.
-                            iResetRowIdx = dataRow;
+                            iErrorRowIdx = dataRow;
                             throw ex;
                         }
                         finally
@@ -799,21 +796,21 @@ namespace torrelio
                 {
                     // Builds one "(code)" line per skipped product, e.g. codes A1 and B2 become
                     // "(A1)\r\n(B2)\r\n".
-                    var b = "";
-                    var c = 0;
-                    foreach (var a in check3Ar)
+                    var msg = "";
+                    var idx = 0;
+                    foreach (var hinCd in missingHinCds)
                     {
-                        if (c == 0)
+                        if (idx == 0)
                         {
-                            b = "(" + a + ")" + "\r\n";
+                            msg = "(" + hinCd + ")" + "\r\n";
                         }
                         else
                         {
-                            b = b + "(" + a + ")" + "\r\n";
+                            msg = msg + "(" + hinCd + ")" + "\r\n";
                         }
-                        c++;
+                        idx++;
                     }
-                    MessageUtil.showMessage("HMSVCOMN_29", "完了しましたが以下商品コードはマスタに存在しないため取込しませんでした。\r\n" + b);
+                    MessageUtil.showMessage("HMSVCOMN_29", "完了しましたが以下商品コードはマスタに存在しないため取込しませんでした。\r\n" + msg);
                 }
                 else
                 {
@@ -830,9 +827,9 @@ namespace torrelio
                     rollbackTran();
                     blnTran = false;
                 }
-                if (iResetRowIdx >= 0)
+                if (iErrorRowIdx >= 0)
                 {
-                    MessageUtil.showMessage("HMSVCOMN_23", iResetRowIdx.ToString());
+                    MessageUtil.showMessage("HMSVCOMN_23", iErrorRowIdx.ToString());
                 }
                 throw ex;
             }
@@ -854,7 +851,7 @@ namespace torrelio
         private void doImportType2(string sFilename)
         {
             bool blnTran = false;
-            int iResetRowIdx = -1;
+            int iErrorRowIdx = -1;
             FileStream fileStream = null;
             XLWorkbook xlBook = null;
             IXLWorksheet oWs = null;
@@ -865,7 +862,7 @@ namespace torrelio
                 xlBook = new XLWorkbook(fileStream, XLEventTracking.Disabled);
                 oWs = xlBook.Worksheet(1);
 
-                List<string> check3Ar = new List<string>();
+                List<string> missingHinCds = new List<string>();
 
                 // Layout 2 columns: B code, C price, D stock count, F amount. Price and amount
                 // cells are read but the stored values are used instead.
@@ -938,7 +935,7 @@ namespace torrelio
                                 {
                                     if (!string.IsNullOrEmpty(sHinCd))
                                     {
-                                        check3Ar.Add(sHinCd);
+                                        missingHinCds.Add(sHinCd);
                                         bHinFlag = true;
                                     }
                                 }
@@ -955,7 +952,7 @@ namespace torrelio
                         }
                         catch (Exception ex)
                         {
-                            iResetRowIdx = dataRow;
+                            iErrorRowIdx = dataRow;
                             throw ex;
                         }
                         finally
@@ -974,21 +971,21 @@ namespace torrelio
                 blnTran = false;
                 if (bHinFlag)
                 {
-                    var b = "";
-                    var c = 0;
-                    foreach (var a in check3Ar)
+                    var msg = "";
+                    var idx = 0;
+                    foreach (var hinCd in missingHinCds)
                     {
-                        if (c == 0)
+                        if (idx == 0)
                         {
-                            b = "(" + a + ")" + "\r\n";
+                            msg = "(" + hinCd + ")" + "\r\n";
                         }
                         else
                         {
-                            b = b + "(" + a + ")" + "\r\n";
+                            msg = msg + "(" + hinCd + ")" + "\r\n";
                         }
-                        c++;
+                        idx++;
                     }
-                    MessageUtil.showMessage("HMSVCOMN_29", "完了しましたが以下商品コードはマスタに存在しないため取込しませんでした。\r\n" + b);
+                    MessageUtil.showMessage("HMSVCOMN_29", "完了しましたが以下商品コードはマスタに存在しないため取込しませんでした。\r\n" + msg);
                 }
                 else
                 {
@@ -1003,9 +1000,9 @@ namespace torrelio
                     rollbackTran();
                     blnTran = false;
                 }
-                if (iResetRowIdx >= 0)
+                if (iErrorRowIdx >= 0)
                 {
-                    MessageUtil.showMessage("HMSVCOMN_23", iResetRowIdx.ToString());
+                    MessageUtil.showMessage("HMSVCOMN_23", iErrorRowIdx.ToString());
                 }
                 throw ex;
             }
@@ -1026,7 +1023,7 @@ namespace torrelio
         private void doImportType3(string sFilename)
         {
             bool blnTran = false;
-            int iResetRowIdx = -1;
+            int iErrorRowIdx = -1;
             FileStream fileStream = null;
             XLWorkbook xlBook = null;
             IXLWorksheet oWs = null;
@@ -1037,7 +1034,7 @@ namespace torrelio
                 xlBook = new XLWorkbook(fileStream, XLEventTracking.Disabled);
                 oWs = xlBook.Worksheet(1);
 
-                List<string> check3Ar = new List<string>();
+                List<string> missingHinCds = new List<string>();
 
                 int colno_bunrui = 1;
                 int colno_shouhinmei = 2;
@@ -1114,7 +1111,7 @@ namespace torrelio
                                 {
                                     if (!string.IsNullOrEmpty(sHinCd))
                                     {
-                                        check3Ar.Add(sHinCd);
+                                        missingHinCds.Add(sHinCd);
                                         bHinFlag = true;
                                     }
                                 }
@@ -1131,7 +1128,7 @@ namespace torrelio
                         }
                         catch (Exception ex)
                         {
-                            iResetRowIdx = dataRow;
+                            iErrorRowIdx = dataRow;
                             throw ex;
                         }
                         finally
@@ -1150,21 +1147,21 @@ namespace torrelio
                 blnTran = false;
                 if (bHinFlag)
                 {
-                    var b = "";
-                    var c = 0;
-                    foreach (var a in check3Ar)
+                    var msg = "";
+                    var idx = 0;
+                    foreach (var hinCd in missingHinCds)
                     {
-                        if (c == 0)
+                        if (idx == 0)
                         {
-                            b = "(" + a + ")" + "\r\n";
+                            msg = "(" + hinCd + ")" + "\r\n";
                         }
                         else
                         {
-                            b = b + "(" + a + ")" + "\r\n";
+                            msg = msg + "(" + hinCd + ")" + "\r\n";
                         }
-                        c++;
+                        idx++;
                     }
-                    MessageUtil.showMessage("HMSVCOMN_29", "完了しましたが以下商品コードはマスタに存在しないため取込しませんでした。\r\n" + b);
+                    MessageUtil.showMessage("HMSVCOMN_29", "完了しましたが以下商品コードはマスタに存在しないため取込しませんでした。\r\n" + msg);
                 }
                 else
                 {
@@ -1179,9 +1176,9 @@ namespace torrelio
                     rollbackTran();
                     blnTran = false;
                 }
-                if (iResetRowIdx >= 0)
+                if (iErrorRowIdx >= 0)
                 {
-                    MessageUtil.showMessage("HMSVCOMN_23", iResetRowIdx.ToString());
+                    MessageUtil.showMessage("HMSVCOMN_23", iErrorRowIdx.ToString());
                 }
                 throw ex;
             }
