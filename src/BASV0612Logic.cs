@@ -16,7 +16,7 @@ namespace torrelio {
   public class BASV0612Logic : SearchStdLogic {
 
     protected BASV0612 saveForm = null;
-    private string nowSeikyuYmd = "";
+    private string nowTanaYmd = "";
     private string importType = "";     // 取込方法
     private string nowDenNo = "";
     private bool mBiko = false;                       // 明細の備考を表示するか
@@ -214,7 +214,6 @@ namespace torrelio {
 
       // The work table is emptied and refilled only when at least one grdList2 row is checked. The
       // delete is committed on its own, before the insert runs.
-      bool flag = true;
 
       // 必須チェック
       ArrayList checkRows = getListFieldCheckedValues("grdList2", new string[] { "hin_cd", "syori_ymd" });
@@ -260,15 +259,12 @@ namespace torrelio {
 
       values.Add("hin_cd", hin);
 
-      string cell = string.Empty;
       BaseGrid grid = (BaseGrid)thisForm.getControl("grdList2");
 
       // With no current cell nothing opens, even when a row is selected.
       if (grid.CurrentCell == null) return;
-      cell = grid.Columns[grid.CurrentCell.ColumnIndex].Name;
 
-      RegistMainteForm regist = null;
-      regist = (RegistMainteForm)AssemblyUtil.createInstance("BASV1010");
+      RegistMainteForm regist = (RegistMainteForm)AssemblyUtil.createInstance("BASV1010");
       regist.initValues = values;
       showModal(regist);
     }
@@ -277,9 +273,7 @@ namespace torrelio {
     /// 新規棚オロシ画面を表示
     /// </summary>
     public void newTana() {
-      Hashtable values = new Hashtable();
-      RegistStdForm regist = null;
-      regist = (RegistStdForm)AssemblyUtil.createInstance("BASV0610", "BASV0613");
+      RegistStdForm regist = (RegistStdForm)AssemblyUtil.createInstance("BASV0610", "BASV0613");
       showModal(regist);
       // The detail grid is reloaded after the modal closes, so it shows what the count-entry
       // screen saved.
@@ -297,14 +291,11 @@ namespace torrelio {
 
       values.Add("den_no", tana);
 
-      string cell = string.Empty;
       BaseGrid grid = (BaseGrid)thisForm.getControl("grdList2");
 
       if (grid.CurrentCell == null) return;
-      cell = grid.Columns[grid.CurrentCell.ColumnIndex].Name;
 
-      RegistStdForm regist = null;
-      regist = (RegistStdForm)AssemblyUtil.createInstance("BASV0610", "BASV0613");
+      RegistStdForm regist = (RegistStdForm)AssemblyUtil.createInstance("BASV0610", "BASV0613");
       regist.initValues = values;
       showModal(regist);
       changeTanaYmd();
@@ -348,7 +339,7 @@ namespace torrelio {
       if (!result.Equals(DialogResult.OK))
         return false;
       // 帳票出力処理
-      ret = printReprt();
+      ret = printReport();
       if (!ret)
         return false;
 
@@ -358,7 +349,7 @@ namespace torrelio {
     /// <summary>
     /// 帳票出力処理
     /// </summary>
-    private bool printReprt() {
+    private bool printReport() {
 
       // preview_flg "1" selects preview output. A non-empty koumoku10 in the report settings
       // forces it off.
@@ -550,7 +541,7 @@ namespace torrelio {
       // black text. Hidden columns are not touched.
       foreach (DataGridViewRow row in grdList.Rows) {
         foreach (string s in colAry) {
-          row.Cells[s].Style.BackColor = row.Index == curRowNo ? Color.FromArgb(0, 128, 128) : grdList.LockBackColor;
+          row.Cells[s].Style.BackColor = row.Index == curRowNo ? Color.Teal : grdList.LockBackColor;
           row.Cells[s].Style.ForeColor = row.Index == curRowNo ? Color.White : Color.Black;
         }
       }
@@ -571,9 +562,6 @@ namespace torrelio {
       }
 
       string[] colAry = (string[])cols.ToArray(typeof(string));
-
-      Color lockBackColor = global::GlobalInf.getSystemColor("cyan");
-      Color lockBackColor2 = global::GlobalInf.getSystemColor("gray");
 
       foreach (DataGridViewRow row in grdList2.Rows) {
         if (!row.Visible)
@@ -615,10 +603,10 @@ namespace torrelio {
 
       // Selecting the same date and document again does nothing, so the detail grid is not
       // searched again.
-      if (selectTanaYmd.Equals(this.nowSeikyuYmd) && (selectDenNo.Equals(this.nowDenNo))) {
+      if (selectTanaYmd.Equals(this.nowTanaYmd) && (selectDenNo.Equals(this.nowDenNo))) {
         return;
       }
-      this.nowSeikyuYmd = selectTanaYmd;
+      this.nowTanaYmd = selectTanaYmd;
       this.nowDenNo = selectDenNo;
 
       // 選択行棚卸年月日を画面に設定する
@@ -751,11 +739,10 @@ namespace torrelio {
         createSession();
 
         // "2" and "3" select those layouts. Any other value, including empty, uses layout 1.
-        string type = importType;
-        if ("2".Equals(type)) {
+        if ("2".Equals(importType)) {
           doImportType2(filePath);
           search(false);
-        } else if ("3".Equals(type)) {
+        } else if ("3".Equals(importType)) {
           doImportType3(filePath);
           search(false);
         } else {  // 取込方法がない場合1を適用
@@ -784,10 +771,6 @@ namespace torrelio {
         wb = new XLWorkbook(oFs, XLEventTracking.Disabled);   // エクセルブックを開く
         wsTemp = wb.Worksheet(1); //セルを識別
 
-        ArrayList c0 = new ArrayList();
-        ArrayList c1 = new ArrayList();
-        ArrayList c2 = new ArrayList();
-        ArrayList c3 = new ArrayList();
         ArrayList values = new ArrayList();  // 未登録商品
 
         int hinCdCol = 1;       // 商品コード
@@ -943,10 +926,6 @@ namespace torrelio {
         wb = new XLWorkbook(oFs, XLEventTracking.Disabled);   // エクセルブックを開く
         wsTemp = wb.Worksheet(1); //セルを識別
 
-        ArrayList c0 = new ArrayList();
-        ArrayList c1 = new ArrayList();
-        ArrayList c2 = new ArrayList();
-        ArrayList c3 = new ArrayList();
         ArrayList values = new ArrayList();  // 未登録商品
 
         // Layout 2 reads the code from column 2, the count from column 4 and the price from column
@@ -1092,25 +1071,13 @@ namespace torrelio {
         wb = new XLWorkbook(oFs, XLEventTracking.Disabled);   // エクセルブックを開く
         wsTemp = wb.Worksheet(1); //セルを識別
 
-        ArrayList c0 = new ArrayList();
-        ArrayList c1 = new ArrayList();
-        ArrayList c2 = new ArrayList();
-        ArrayList c3 = new ArrayList();
-        ArrayList c4 = new ArrayList();
-        ArrayList c5 = new ArrayList();
-        ArrayList c6 = new ArrayList();
-        ArrayList c7 = new ArrayList();
-        ArrayList c8 = new ArrayList();
-        ArrayList c9 = new ArrayList();
-        ArrayList c10 = new ArrayList();
-        ArrayList c11 = new ArrayList();
         ArrayList values = new ArrayList();  // 未登録商品
 
         // Layout 3 uses twelve columns. Only the code, unit price, amount and count columns are
         // sent to the scripts.
-        int hokanKbn = 1;     // 保管区分
+        int hokanKbnCol = 1;     // 保管区分
         int itaCdCol = 2;     // 場所ID
-        int logicCol = 3;     // ロケーション
+        int locCol = 3;     // ロケーション
         int hinCdCol = 4;     // 商品コード
         int hinNmCol = 5;     // 商品名
         int standardCol = 6;  // 規格
@@ -1154,9 +1121,9 @@ namespace torrelio {
           for (; sIndex <= lastRow; sIndex++) {
             try {
 
-              string hokanVal = getCellString(wsTemp, tempIndex, hokanKbn);
+              string hokanVal = getCellString(wsTemp, tempIndex, hokanKbnCol);
               string itaCd = getCellString(wsTemp, tempIndex, itaCdCol);
-              string locVal = getCellString(wsTemp, tempIndex, logicCol);
+              string locVal = getCellString(wsTemp, tempIndex, locCol);
               string hinCd = getCellString(wsTemp, tempIndex, hinCdCol);
               string hinNm = getCellString(wsTemp, tempIndex, hinNmCol);
               string standard = getCellString(wsTemp, tempIndex, standardCol);

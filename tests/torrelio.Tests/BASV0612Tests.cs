@@ -93,7 +93,7 @@ namespace torrelio.Tests
             g.CurrentCell = g.Rows[1].Cells["tana_ymd"];
             Application.DoEvents();
             Assert.Equal(new List<string> { "A001", "B001" }, column(lines, "hin_cd"));
-            Assert.Equal(Color.FromArgb(0, 128, 128), g.Rows[1].Cells["tana_ymd"].Style.BackColor);
+            Assert.Equal(Color.Teal, g.Rows[1].Cells["tana_ymd"].Style.BackColor);
             type(form, "hin_nm", "タオル");
             click(form, "btnF03");
             Assert.Equal(new List<string> { "B001" }, column(lines, "hin_cd"));
